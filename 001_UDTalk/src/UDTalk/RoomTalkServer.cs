@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Media.Media3D;
 using System.Net;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;

@@ -1,6 +1,5 @@
 using System.Windows.Media;
 using System.Net.Sockets;
-using System.Windows.Controls;
 using System.Drawing;
 using System.ServiceModel;
 using System.IO.Compression;
