@@ -253,6 +253,12 @@ namespace UDTalk
                     currentSocket?.Close();
                 }
             }
+            else
+            {
+                // 0 바이트는 상대가 연결을 닫았다는 뜻
+                Close();
+                CloseSocket?.Invoke(this);
+            }
         }
 
         private void loop()

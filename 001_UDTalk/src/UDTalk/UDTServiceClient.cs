@@ -512,6 +512,8 @@ namespace UDTalk
         {
             // version.
             parameters.Add("v", "0.0.1");
+            // The service root can be set with TALKSERVICE_URL.
+            URLString = URLString.Replace(ROOT_URL, Environment.GetEnvironmentVariable("TALKSERVICE_URL") ?? ROOT_URL);
 
             UDTAsyncWebRequest.UDTAsyncWebRequestDelegate receiveRequest
                 = new UDTAsyncWebRequest.UDTAsyncWebRequestDelegate
