@@ -19,7 +19,7 @@ case "${1:-}" in
         dotnet build tests/Tests.csproj -c Release -nologo -v q
         set +e
         xvfb-run -a mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-            tests/bin/Release/net48/Tests.dll -noshadow -parallel none | tee run-tests.log
+            tests/bin/Release/net48/Tests.dll -noshadow -appdomains denied -parallel none | tee run-tests.log
         status=${PIPESTATUS[0]}
         set -e
         sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' run-tests.log |

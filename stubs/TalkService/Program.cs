@@ -133,7 +133,8 @@ namespace TalkService
                 text = answer.ToString(Formatting.None);
             }
             string talkId = (query == null ? null : Str(query, "t")) ?? (string)answer["talkId"] ?? "-";
-            Print(path + " t=" + talkId + " -> status " + answer["status"] + (known ? "" : " (404)"));
+            string userId = (string)answer["userId"] ?? (query == null ? null : Str(query, "u")) ?? "-";
+            Print(path + " u=" + userId + " t=" + talkId + " -> status " + answer["status"] + (known ? "" : " (404)"));
 
             try
             {
