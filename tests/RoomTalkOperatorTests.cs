@@ -20,6 +20,7 @@ namespace Tests
 
         public RoomTalkOperatorTests()
         {
+            RoomTalkOperator.CurrentDispatcher = new RoomTalkDispatcher(null);
             RoomTalkOperator.appName = "Machan";
             server.StartRoomTalkServer(IPAddress.Loopback);
             listener.UtteranceMessage = (op, command) => heard.Add(command);

@@ -465,10 +465,10 @@ namespace CalraNex
             if (e.Control)
                 i_Optin |= 2;
 
-            // KeyData includes the modifier bits, so it equals Keys.F1 only when no modifier is
-            // held. The Shift or Control test inside can then never be true, and the same holds
-            // for F9. Plain F1 has already returned above.
-            if (e.KeyData == Keys.F1)
+            // KeyCode leaves out the modifier bits, so Shift+Fn and Ctrl+Fn pick the word list's
+            // Shift and Ctrl tables. F1 and F9 send only with Shift or Control; plain F1 has
+            // already returned above.
+            if (e.KeyCode == Keys.F1)
             {
                 if (e.Shift || e.Control)
                 {
@@ -476,42 +476,42 @@ namespace CalraNex
                     e.Handled = true;
                 }
             }
-            if (e.KeyData == Keys.F2)
+            if (e.KeyCode == Keys.F2)
             {
                 SendFmsg(WordList.GetKeyString(2, i_Optin));
                 e.Handled = true;
             }
-            if (e.KeyData == Keys.F3)
+            if (e.KeyCode == Keys.F3)
             {
                 SendFmsg(WordList.GetKeyString(3, i_Optin));
                 e.Handled = true;
             }
-            if (e.KeyData == Keys.F4)
+            if (e.KeyCode == Keys.F4)
             {
                 SendFmsg(WordList.GetKeyString(4, i_Optin));
                 e.Handled = true;
             }
-            if (e.KeyData == Keys.F5)
+            if (e.KeyCode == Keys.F5)
             {
                 SendFmsg(WordList.GetKeyString(5, i_Optin));
                 e.Handled = true;
             }
-            if (e.KeyData == Keys.F6)
+            if (e.KeyCode == Keys.F6)
             {
                 SendFmsg(WordList.GetKeyString(6, i_Optin));
                 e.Handled = true;
             }
-            if (e.KeyData == Keys.F7)
+            if (e.KeyCode == Keys.F7)
             {
                 SendFmsg(WordList.GetKeyString(7, i_Optin));
                 e.Handled = true;
             }
-            if (e.KeyData == Keys.F8)
+            if (e.KeyCode == Keys.F8)
             {
                 SendFmsg(WordList.GetKeyString(8, i_Optin));
                 e.Handled = true;
             }
-            if (e.KeyData == Keys.F9)
+            if (e.KeyCode == Keys.F9)
             {
                 if (e.Shift || e.Control)
                 {
@@ -525,12 +525,12 @@ namespace CalraNex
                 SendFmsg(WordList.GetKeyString(10, i_Optin));
                 e.Handled = true;
             }
-            if (e.KeyData == Keys.F11)
+            if (e.KeyCode == Keys.F11)
             {
                 SendFmsg(WordList.GetKeyString(11, i_Optin));
                 e.Handled = true;
             }
-            if (e.KeyData == Keys.F12)
+            if (e.KeyCode == Keys.F12)
             {
                 SendFmsg(WordList.GetKeyString(12, i_Optin));
                 e.Handled = true;
