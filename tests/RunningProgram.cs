@@ -15,36 +15,53 @@ using static Tests.NetworkTestHelpers;
 namespace Tests
 {
     /// <summary>
-    /// The program as a user starts it: ControlMain on its own UI thread with a message loop.
+    /// The program as a user starts it: ControlMain shown on the UI thread, whose message loop runs
+    /// for the whole test run (Mono's WinForms posts every synchronization context's work to the
+    /// first UI thread).
     /// </summary>
     public sealed class RunningProgram : IDisposable
     {
+        private static Form host;
+
         public ControlMain Main;
-        private readonly Thread ui;
 
         public RunningProgram()
         {
-            var shown = new ManualResetEventSlim();
-            ui = new Thread(() =>
+            lock (typeof(RunningProgram))
             {
-                Main = new ControlMain();
-                Main.Shown += (s, e) => shown.Set();
-                Application.Run(Main);
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.IsBackground = true;
-            ui.Start();
-            Assert.True(shown.Wait(30000), "the main window did not open");
+                if (host == null)
+                {
+                    var ready = new ManualResetEventSlim();
+                    var ui = new Thread(() =>
+                    {
+                        host = new Form();
+                        host.CreateControl();
+                        IntPtr handle = host.Handle;
+                        ready.Set();
+                        Application.Run();
+                    });
+                    ui.SetApartmentState(ApartmentState.STA);
+                    ui.IsBackground = true;
+                    ui.Start();
+                    ready.Wait();
+                }
+            }
+            Main = (ControlMain)host.Invoke((Func<ControlMain>)(() =>
+            {
+                var main = new ControlMain();
+                main.Show();
+                return main;
+            }));
         }
 
         public T Ui<T>(Func<T> function)
         {
-            return (T)Main.Invoke(function);
+            return (T)host.Invoke(function);
         }
 
         public void Ui(Action action)
         {
-            Main.Invoke(action);
+            host.Invoke(action);
         }
 
         /// <summary>
@@ -73,8 +90,13 @@ namespace Tests
 
         public void Dispose()
         {
-            Ui(() => Main.Close());
-            ui.Join(10000);
+            Ui(() =>
+            {
+                Main.Close();
+                Main.CaptionWnd.Dispose();
+                Main.RollEditWnd.Dispose();
+                Main.WordListWnd.Dispose();
+            });
         }
     }
 
@@ -134,6 +156,8 @@ namespace Tests
         {
             if (Server.isStarted)
             {
+                // Messages still on their way are kept from the stopped server's relay.
+                Server.ReceiveData = (client, command) => true;
                 Server.StopRoomTalkServer();
             }
         }

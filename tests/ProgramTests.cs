@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CalraNex;
+using Machan_CommonLib;
+using Xunit;
+using static Tests.NetworkTestHelpers;
+
+namespace Tests
+{
+    public class EditorAndWordListTests : IClassFixture<TalkServiceFixture>, IDisposable
+    {
+        private RunningProgram program = new RunningProgram();
+
+        public EditorAndWordListTests(TalkServiceFixture service)
+        {
+        }
+
+        public void Dispose()
+        {
+            program.Dispose();
+        }
+
+        [Fact]
+        public void EditorFindsAndReplaces()
+        {
+            var editor = program.Main.RollEditWnd;
+            program.Click(program.Main, "mnu_ShowRollEdit");
+            program.Ui(() => editor.RollText1.Text = "alpha beta\r\ngamma beta");
+
+            Assert.True(program.Ui(() => editor.TextSearch("gamma", true, Minovel_RollEditWnd.FindOption.None)));
+            Assert.Equal(12, program.Ui(() => editor.GetCursorPosition()));
+            program.Ui(() => editor.SetCursorPosition(0));
+            Assert.True(program.Ui(() => editor.TextReplace("beta", "delta", true, true)));
+            Assert.Equal("alpha delta\r\ngamma delta", program.Ui(() => editor.RollText1.Text));
+            Assert.False(program.Ui(() => editor.TextSearch("beta", true, Minovel_RollEditWnd.FindOption.None)));
+        }
+
+        [Fact]
+        public void WordListPhrasesAreKeptAcrossStarts()
+        {
+            program.Ui(() => program.Main.WordListWnd.WordList_Shift.Rows[4].Cells["KeyValue2"].Value = "拍手");
+            program.Dispose();
+
+            program = new RunningProgram();
+
+            Assert.Equal("拍手", program.Ui(() => program.Main.WordListWnd.GetKeyString(5, 1)));
+        }
+
+        [Fact]
+        public void FontCommandsSetTheEditorAndWordListFonts()
+        {
+            foreach (string window in new[] { "ROLLWND", "WORDLISTWND" })
+            {
+                var command = new JsonConverter();
+                command["Method"] = window;
+                command["Mode"] = "CONFIG";
+                command["Action"] = "FONT";
+                command["FontName"] = "DejaVu Sans";
+                command["FontSize"] = "18";
+                program.Main.CommandRequest(command, 1);
+            }
+
+            Assert.All(program.Ui(() => new Control[] { program.Main.RollEditWnd.RollText1, program.Main.RollEditWnd.RollText4,
+                program.Main.WordListWnd.WordList_Fkey, program.Main.WordListWnd.WordList_Ctrl }),
+                control => Assert.Equal(18, program.Ui(() => control.Font.Size)));
+        }
+
+        [Fact]
+        public void CommandFromTheWindowsIsStampedWithThisUsersLock()
+        {
+            var lockCommand = new JsonConverter();
+            lockCommand["Method"] = "INPUT";
+            lockCommand["Mode"] = "LOCK";
+            lockCommand["Action"] = "ON";
+            lockCommand["Result"] = "YES";
+            lockCommand["SenderID"] = program.Main.MyUserID;
+            lockCommand["MsgID"] = "held";
+            lockCommand["ChainNG"] = "YES";
+            program.Main.CommandRequest(lockCommand, 1);
+
+            Func<string, object> finish = id =>
+            {
+                var command = new JsonConverter();
+                command["Method"] = "INPUT";
+                command["Mode"] = "DATA";
+                command["Action"] = "FIN";
+                command["MsgID"] = id;
+                command["MsgTxt"] = "";
+                program.Main.CommandRequest(command, 1);
+                return command["Locked"];
+            };
+
+            Assert.Equal(true, finish("held"));
+            Assert.Equal(false, finish("other"));
+            lockCommand["Action"] = "OFF";
+            program.Main.CommandRequest(lockCommand, 1);
+            Assert.Equal(false, finish("held"));
+        }
+    }
+
+    public class CommonLibraryTests
+    {
+        [Fact]
+        public void CommandTextRoundTripsAndMissingKeysReadNull()
+        {
+            var command = new JsonConverter();
+            command.Text = "{\"Method\":\"INPUT\",\"Time\":12.5,\"Locked\":true,\"oxk\":{\"Text\":\"a\"}}";
+            command.DivideTransact_Message();
+
+            Assert.Equal("INPUT", command["Method"]);
+            Assert.Equal(12.5, command["Time"]);
+            Assert.Equal(true, command["Locked"]);
+            Assert.Equal("{\"Text\":\"a\"}", command["oxk"]);
+            Assert.Null(command["Nothing"]);
+            Assert.False(command.ContainsKey("Nothing"));
+
+            var copy = new JsonConverter { Text = command.ToString() };
+            copy.DivideTransact_Message();
+            Assert.Equal(command.Item, copy.Item);
+
+            var broken = new JsonConverter { Text = "" };
+            broken.DivideTransact_Message();
+            Assert.Empty(broken.Item);
+        }
+
+        [Fact]
+        public void RubyKeepsOnlyItsBase()
+        {
+            var function = new Machan_Function();
+
+            Assert.Equal("日本語の字幕です", function.Convert_DispayString_NormalText("｜日本語《にほんご》の字幕《じまく》です"));
+        }
+
+        [Fact]
+        public void DataSetAddsReplacesFindsAndDeletesByID()
+        {
+            var data = new Machan_Components.Machan_Data();
+            var dataSet = new Machan_DataSet();
+            dataSet.DataAdd(data, new Machan_Components.AuthorClass { ID = "a", Name = "first" }, "me");
+            dataSet.DataAdd(data, new Machan_Components.AuthorClass { ID = "a", Name = "second" }, "me");
+
+            Assert.Equal("second", dataSet.DataSearch_Author(data, "a").Name);
+            Assert.Null(dataSet.DataSearch_Author(data, "b"));
+            dataSet.DataDel(data, dataSet.DataSearch_Author(data, "a"));
+            Assert.Empty(data.Data_Auth);
+        }
+    }
+}
