@@ -17,6 +17,17 @@ namespace Tests
             return port;
         }
 
+        /// <summary>
+        /// Stops a room once relays under way are done; later messages are not relayed, as the
+        /// stopped server has no client list.
+        /// </summary>
+        public static void StopQuietly(UDTalk.RoomTalkServer server)
+        {
+            server.ReceiveData = (client, command) => true;
+            System.Threading.Thread.Sleep(100);
+            server.StopRoomTalkServer();
+        }
+
         public static T Next<T>(BlockingCollection<T> received, int milliseconds = 5000)
         {
             T item;

@@ -36,7 +36,7 @@ namespace Tests
         {
             if (server.isStarted)
             {
-                server.StopRoomTalkServer();
+                StopQuietly(server);
             }
         }
 
@@ -96,7 +96,7 @@ namespace Tests
         [Fact]
         public void ServerClosingClosesTheOperators()
         {
-            server.StopRoomTalkServer();
+            StopQuietly(server);
 
             var closed = new[] { Next(events), Next(events) };
             Assert.Contains("listener closed", closed);

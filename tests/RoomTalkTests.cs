@@ -49,7 +49,7 @@ namespace Tests
 
         public void Dispose()
         {
-            server.StopRoomTalkServer();
+            StopQuietly(server);
         }
 
         private BlockingCollection<Dictionary<string, object>> Join(RoomTalkClient client)

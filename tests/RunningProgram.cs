@@ -156,9 +156,7 @@ namespace Tests
         {
             if (Server.isStarted)
             {
-                // Messages still on their way are kept from the stopped server's relay.
-                Server.ReceiveData = (client, command) => true;
-                Server.StopRoomTalkServer();
+                StopQuietly(Server);
             }
         }
     }
