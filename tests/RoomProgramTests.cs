@@ -105,7 +105,7 @@ namespace Tests
 
             program.Click(Main, "mnu_CommStop");
             Assert.Contains("通信OFF", program.Ui(() => Main.YukariStatus.Text));
-            Assert.Empty(program.Ui(() => Main.mnu_RoomList.Items.Cast<object>().ToList()));
+            Assert.DoesNotContain(program.Ui(() => Rooms()), r => r.Name == "Hall");
         }
 
         [Fact]

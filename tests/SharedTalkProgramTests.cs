@@ -92,9 +92,19 @@ namespace Tests
                 key.SetValue("UrlList", JsonConvert.SerializeObject(new Dictionary<string, string> { { "StillOpen", open.Url }, { "Ended", ended.Url } }));
             }
 
-            StartCommunication();
+            try
+            {
+                StartCommunication();
 
-            WaitFor(() => Rooms().Contains("StillOpen") && !Rooms().Contains("Ended"));
+                WaitFor(() => Rooms().Contains("StillOpen") && !Rooms().Contains("Ended"));
+            }
+            finally
+            {
+                using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Machan"))
+                {
+                    key.DeleteValue("UrlList", false);
+                }
+            }
         }
     }
 }

@@ -119,6 +119,7 @@ namespace Tests
         {
             var talk = service.OpenTalk("Guest");
             var client = UDTServiceClient.getSharedInstance();
+            TalkServiceFixture.RequestQueue("Start");
             var answers = new BlockingCollection<(Dictionary<string, object> Answer, Dictionary<string, object> Request)>();
             UDTServiceClient.UDTServiceClientDelegate record = (result, answer, status, request) => answers.Add((answer, request));
 

@@ -50,12 +50,20 @@ namespace Tests
             return (user, (string)talk["talkId"], (string)talk["entryKey"], (string)talk["url"]);
         }
 
+        /// <summary>
+        /// Starts or stops the client's queue of serial requests (started by sharing, stopped when
+        /// sharing ends).
+        /// </summary>
+        public static void RequestQueue(string method)
+        {
+            var queue = typeof(UDTalk.UDTServiceClient).Assembly.GetType("UDTalk.UDTAsyncWebRequest");
+            queue.GetMethod(method).Invoke(queue.GetMethod("getSharedInstance").Invoke(null, null), null);
+        }
+
         public void Dispose()
         {
             // The request queue polls forever once started; stopping it lets the runner exit.
-            var queue = typeof(UDTalk.UDTServiceClient).Assembly.GetType("UDTalk.UDTAsyncWebRequest");
-            var instance = queue.GetMethod("getSharedInstance").Invoke(null, null);
-            queue.GetMethod("Stop").Invoke(instance, null);
+            RequestQueue("Stop");
             service.Kill();
             service.WaitForExit();
         }
