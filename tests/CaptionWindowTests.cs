@@ -65,6 +65,7 @@ namespace Tests
                 File.WriteAllBytes(encrypted, aes.IV.Concat(cipher).ToArray());
             }
             program.Ui(() => caption.LoadOxk(encrypted));
+            File.Delete(encrypted);
 
             Assert.Equal(4, program.Ui(() => caption.ProjectData.Rows.Count));
             Assert.Equal("最後の字幕", program.Ui(() => caption.ProjectData.Rows[3].Cells[3].Value));
@@ -156,6 +157,7 @@ namespace Tests
             Assert.Equal(0, program.Ui(() => caption.ProjectData.Rows.Count));
 
             program.Ui(() => caption.LoadPackage(package));
+            File.Delete(package);
 
             Assert.Equal(4, program.Ui(() => caption.ProjectData.Rows.Count));
             Assert.Equal("三つ目の字幕", program.Ui(() => caption.ProjectData.Rows[2].Cells[3].Value));
