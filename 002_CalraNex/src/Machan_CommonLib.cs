@@ -84,8 +84,7 @@ namespace Machan_CommonLib
 
         public static double ConvertToUnixTimestamp(DateTime date)
         {
-            DateTime origin = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-            return (date.ToUniversalTime() - origin).TotalSeconds;
+            return UDTalk.RoomTalkOperator.ConvertToUnixTimestamp(date);
         }
 
         /// <summary>
