@@ -24,8 +24,6 @@ namespace Tests
             program.Click(program.Main, "mnu_ShowCaption");
             program.Ui(() => ((ToolStripMenuItem)RunningProgram.Field(caption, "mnu_NomakePict")).Checked = true);
             program.Ui(() => caption.LoadOxk(Sample));
-            // The user clicks the first line.
-            program.Ui(() => caption.ProjectData.CurrentCell = caption.ProjectData.Rows[0].Cells[3]);
         }
 
         public void Dispose()
@@ -162,6 +160,25 @@ namespace Tests
             Assert.Equal(4, program.Ui(() => caption.ProjectData.Rows.Count));
             Assert.Equal("三つ目の字幕", program.Ui(() => caption.ProjectData.Rows[2].Cells[3].Value));
             Assert.Equal(2, program.Ui(() => ((ComboBox)RunningProgram.Field(caption, "SceneSelect")).Items.Count));
+            Assert.Equal(0, CurrentRow());
+        }
+
+        [Fact]
+        public void FontChangeAndResizeWithAScriptLoadedKeepTheRows()
+        {
+            var dialog = (FontDialog)RunningProgram.Field(caption, "fontDialog1");
+            program.Ui(() => dialog.Font = new Font(FontFamily.GenericSansSerif, 14));
+            // The font item opens its dialog, which the user closes with OK.
+            var choosing = System.Threading.Tasks.Task.Run(() => program.Click(caption, "mnu_FontDlg"));
+            IButtonControl ok = null;
+            program.WaitUntil(() => (ok = Application.OpenForms.Cast<Form>().Where(f => f.Modal).Select(f => f.AcceptButton).FirstOrDefault()) != null);
+            program.Ui(() => ok.PerformClick());
+            choosing.Wait();
+
+            program.Ui(() => caption.Size = new Size(caption.Width + 120, caption.Height + 80));
+
+            Assert.Equal(14, program.Ui(() => caption.ProjectData.Font.Size));
+            Assert.Equal(4, program.Ui(() => caption.ProjectData.Rows.Count));
         }
 
         [Fact]

@@ -676,11 +676,12 @@ namespace CalraNex
                     drow["JumpTag"] = tag;
                     drow["Comment"] = Comment;
                     this.dataSet1.Tables["SSCData"].Rows.Add(drow);
-                    // Selecting the first row gives playback a current row as soon as loading
-                    // ends.
+                    // Making the first row current gives playback a current row as soon as
+                    // loading ends. .NET's grid does so itself as the rows arrive; Mono's does not.
                     if (i == 0)
                     {
                         ProjectData.Rows[0].Selected = true;
+                        ProjectData.CurrentCell = ProjectData.Rows[0].Cells[0];
                     }
                 }
             }
@@ -829,6 +830,20 @@ namespace CalraNex
 
         private void ProjectData_KeyDown(object sender, KeyEventArgs e)
         {
+        }
+
+        /// <summary>
+        /// A row has no preview until MakeHTMLData_Tick makes one, so its SendImage is DBNull.
+        /// .NET shows such a cell as having no image; Mono's image cell would try to convert DBNull
+        /// to an image and throw whenever the grid sizes its columns.
+        /// </summary>
+        private void ProjectData_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == (int)MainWndTag.md_Image && e.Value == DBNull.Value)
+            {
+                e.Value = null;
+                e.FormattingApplied = true;
+            }
         }
 
         /// <summary>
@@ -1475,6 +1490,9 @@ namespace CalraNex
                         this.SceneSelect.Items.Add(dataSet1.Tables["SSCData"].Rows[i]["JumpTag"].ToString());
                     }
                 }
+                // The first row becomes current, as LoadOxk makes it.
+                if (ProjectData.Rows.Count > 0)
+                    ProjectData.CurrentCell = ProjectData.Rows[0].Cells[0];
             }
             catch
             {
@@ -2335,6 +2353,7 @@ namespace CalraNex
             this.ProjectData.Size = new System.Drawing.Size(790, 429);
             this.ProjectData.TabIndex = 5;
             this.ProjectData.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.ProjectData_CellEnter);
+            this.ProjectData.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.ProjectData_CellFormatting);
             this.ProjectData.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.ProjectData_CellMouseDown);
             this.ProjectData.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ProjectData_KeyDown);
             this.ProjectData.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.ProjectData_PreviewKeyDown);

@@ -481,7 +481,7 @@ namespace CalraNex.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Microsoft Sans Serif, 12pt")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Microsoft Sans Serif, 9pt")]
         public global::System.Drawing.Font Font_RespeakWnd {
             get {
                 return ((global::System.Drawing.Font)(this["Font_RespeakWnd"]));
