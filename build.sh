@@ -36,9 +36,13 @@ case "${1:-}" in
         touch run/roomhost.in
         mono stubs/TalkService/bin/Release/net48/TalkService.exe 8780 > run/talkservice.log 2>&1 &
         talkservice=$!
-        tail -n 0 -f run/roomhost.in | mono stubs/RoomHost/bin/Release/net48/RoomHost.exe 9999 RoomHost > run/roomhost.log 2>&1 &
+        rm -f run/roomhost.fifo
+        mkfifo run/roomhost.fifo
+        tail -n 0 -f run/roomhost.in > run/roomhost.fifo &
+        feeder=$!
+        mono stubs/RoomHost/bin/Release/net48/RoomHost.exe 9999 RoomHost < run/roomhost.fifo > run/roomhost.log 2>&1 &
         roomhost=$!
-        trap 'kill $talkservice $roomhost 2>/dev/null; pkill -f "tail -n 0 -f run/roomhost.in" 2>/dev/null || true' EXIT
+        trap 'kill $talkservice $roomhost $feeder 2>/dev/null || true' EXIT
         export TALKSERVICE_URL=http://127.0.0.1:8780
         if [ -n "${DISPLAY:-}" ]; then
             mono 002_CalraNex/bin/Release/net48/CalraNex.exe

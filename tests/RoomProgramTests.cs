@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -38,7 +39,7 @@ namespace Tests
             });
         }
 
-        private System.Collections.Generic.IEnumerable<Yukari_Comm_UDtalk.ConnectionInfo> Rooms()
+        private IEnumerable<Yukari_Comm_UDtalk.ConnectionInfo> Rooms()
         {
             return Main.mnu_RoomList.Items.Cast<Yukari_Comm_UDtalk.ConnectionInfo>().ToList();
         }
@@ -53,7 +54,7 @@ namespace Tests
         }
 
         [Fact]
-        public void JoiningAnnouncesThisUser()
+        public void JoiningAnnouncesThisUserAndTheHostsAnswerConnectsIt()
         {
             program.Ui(() => Main.Controls.Find("AuthorNameBox", true)[0].Text = "Captioner");
 
@@ -62,6 +63,13 @@ namespace Tests
             var connecting = room.NextPhase("connecting");
             Assert.Equal("Captioner", connecting["name"]);
             Assert.Equal(Main.MyUserID, connecting["uniqueIdentifier"]);
+            // The room's host answers as RoomHost does.
+            room.Server.SendData(new Dictionary<string, object>
+            {
+                { "phase", "connected" }, { "uniqueIdentifier", "host-id" }, { "name", "Hall" }, { "appName", "roomhost" }, { "version", "1.0" },
+            });
+            program.WaitUntil(() => Main.YukariStatus.Text.Contains("接続しました"));
+            Assert.Equal(Main.MyUserID, room.NextPhase("connected")["uniqueIdentifier"]);
         }
 
         [Fact]
@@ -72,7 +80,6 @@ namespace Tests
             var caption = Main.CaptionWnd;
             program.Click(Main, "mnu_ShowCaption");
             program.Ui(() => caption.LoadOxk(CaptionWindowTests.Sample));
-            program.Ui(() => caption.ProjectData.CurrentCell = caption.ProjectData.Rows[0].Cells[3]);
 
             program.Click(caption, "mnu_SendLine");
             Assert.Equal("はじめの字幕", room.NextPhase("direct")["text"]);

@@ -1,6 +1,7 @@
 // Stand-in for the phone app that hosts a room, for local runs and tests: it runs the project's
 // own RoomTalkServer on 127.0.0.1, announces the room to this machine's detector once a second,
-// prints what it receives and sends each line typed on its input as a finalized utterance.
+// prints what it receives, answers each participant's connecting with its own connected, and
+// sends each line typed on its input as a finalized utterance.
 // Usage: RoomHost [port] [room name]
 using System;
 using System.Collections.Generic;
@@ -25,6 +26,14 @@ namespace RoomHost
             server.ReceiveData = (client, command) =>
             {
                 Console.WriteLine("{0}\t{1}\t{2}", Value(command, "phase"), Value(command, "name"), Value(command, "text"));
+                // The host is a participant of its room too: it answers each one that joins.
+                if (Value(command, "phase") == "connecting")
+                {
+                    server.SendData(new Dictionary<string, object>
+                    {
+                        { "phase", "connected" }, { "uniqueIdentifier", hostId }, { "name", roomName }, { "appName", "roomhost" }, { "version", "1.0" },
+                    });
+                }
                 return false;
             };
             server.StartRoomTalkServer(IPAddress.Loopback);
