@@ -37,6 +37,13 @@ namespace Tests
             Assert.True(program.Ui(() => editor.TextReplace("beta", "delta", true, true)));
             Assert.Equal("alpha delta\r\ngamma delta", program.Ui(() => editor.RollText1.Text));
             Assert.False(program.Ui(() => editor.TextSearch("beta", true, Minovel_RollEditWnd.FindOption.None)));
+
+            // Replacing all backwards with text that holds the search text ends.
+            program.Ui(() => editor.RollText1.Text = "alpha beta gamma beta.");
+            program.Ui(() => editor.SetCursorPosition(22));
+            var replaceAll = System.Threading.Tasks.Task.Run(() => program.Ui(() => editor.TextReplace("beta", "beta2", false, true)));
+            Assert.True(replaceAll.Wait(5000), "replacing all backwards did not end");
+            Assert.Equal("alpha beta2 gamma beta2.", program.Ui(() => editor.RollText1.Text));
         }
 
         [Fact]

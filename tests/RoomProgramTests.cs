@@ -154,6 +154,7 @@ namespace Tests
                 words.WordList_Fkey.Rows[1].Cells["KeyValue1"].Value = "F2の言葉";
                 words.WordList_Shift.Rows[1].Cells["KeyValue2"].Value = "Shift+F2の言葉";
                 words.WordList_Ctrl.Rows[2].Cells["KeyValue3"].Value = "Ctrl+F3の言葉";
+                words.WordList_Shift.Rows[9].Cells["KeyValue2"].Value = "Shift+F10の言葉";
             });
             var keyDown = typeof(Minovel_RollEditWnd).GetMethod("RollText1_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
             Action<Keys> press = keys => program.Ui(() => keyDown.Invoke(Main.RollEditWnd, new object[] { Main.RollEditWnd.RollText1, new KeyEventArgs(keys) }));
@@ -164,6 +165,61 @@ namespace Tests
             Assert.Equal("Ctrl+F3の言葉", room.NextPhase("direct")["text"]);
             press(Keys.F2);
             Assert.Equal("F2の言葉", room.NextPhase("direct")["text"]);
+            press(Keys.Alt | Keys.Shift | Keys.F10);
+            Assert.Equal("Shift+F10の言葉", room.NextPhase("direct")["text"]);
+        }
+
+        private JsonConverter Input(string action, string sender, string msgID, string text)
+        {
+            var command = new JsonConverter();
+            command["Method"] = "INPUT";
+            command["Mode"] = "DATA";
+            command["Action"] = action;
+            command["SenderID"] = sender;
+            command["MsgID"] = msgID;
+            command["MsgTxt"] = text;
+            command["CR"] = "RETURN";
+            Main.CommandRequest(command, 1);
+            return command;
+        }
+
+        [Fact]
+        public void EachUtteranceGoesOutWithTheTimeOfItsOwnFirstCommand()
+        {
+            StartAndJoin();
+            room.NextPhase("connecting");
+
+            Input("DIRECT", Main.MyUserID, "first", "一つ目");
+            double first = Convert.ToDouble(room.NextPhase("direct")["timeStamp"]);
+            Input("DEL", Main.MyUserID, "first", "");
+            System.Threading.Thread.Sleep(1200);
+            Input("DIRECT", Main.MyUserID, "second", "二つ目");
+
+            Assert.True(Convert.ToDouble(room.NextPhase("direct")["timeStamp"]) - first >= 1);
+        }
+
+        [Fact]
+        public void AnotherUsersInputIsOpenedAndLockedOnItsFirstCommandOnly()
+        {
+            StartAndJoin();
+            room.NextPhase("connecting");
+
+            Input("DIRECT", Main.MyUserID, "own", "自分の発言");
+            room.NextPhase("direct");
+            Input("SET", "other-user", "others", "入力");
+            Input("SET", "other-user", "others", "入力中");
+            Input("DIRECT", Main.MyUserID, "end", "終わり");
+
+            var phases = new List<string>();
+            for (var command = Next(room.Received); (string)command["phase"] != "direct"; command = Next(room.Received))
+            {
+                phases.Add((string)command["phase"]);
+                if ((string)command["phase"] == "locked")
+                {
+                    Assert.Equal("others", command["utteranceIdentifier"]);
+                }
+            }
+            Assert.Equal(new[] { "segmented", "created", "locked", "updated", "updated" }, phases);
         }
     }
 }

@@ -160,8 +160,8 @@ namespace CalraNex
         }
         /// <summary>
         /// Whatever name is passed in, the file is written through saveFileDialog1 in UTF-8. Files
-        /// are read with Encoding.Default, so a save-and-reopen can change the encoding. WriteLine
-        /// adds one CRLF at the end on each save.
+        /// are read with Encoding.Default, so a save-and-reopen can change the encoding. The text is
+        /// written as it is, with no line end added.
         /// </summary>
         private void WriteFile(string Filename)
         {
@@ -172,28 +172,28 @@ namespace CalraNex
                     using (StreamWriter sw = new StreamWriter(saveFileDialog1.OpenFile(), Encoding.UTF8))
                     {
                         sw.AutoFlush = true;
-                        sw.WriteLine(RollText1.Text);
+                        sw.Write(RollText1.Text);
                     }
                     break;
                 case 1:
                     using (StreamWriter sw = new StreamWriter(saveFileDialog1.OpenFile(), Encoding.UTF8))
                     {
                         sw.AutoFlush = true;
-                        sw.WriteLine(RollText2.Text);
+                        sw.Write(RollText2.Text);
                     }
                     break;
                 case 2:
                     using (StreamWriter sw = new StreamWriter(saveFileDialog1.OpenFile(), Encoding.UTF8))
                     {
                         sw.AutoFlush = true;
-                        sw.WriteLine(RollText3.Text);
+                        sw.Write(RollText3.Text);
                     }
                     break;
                 case 3:
                     using (StreamWriter sw = new StreamWriter(saveFileDialog1.OpenFile(), Encoding.UTF8))
                     {
                         sw.AutoFlush = true;
-                        sw.WriteLine(RollText4.Text);
+                        sw.Write(RollText4.Text);
                     }
                     break;
             }
@@ -519,8 +519,8 @@ namespace CalraNex
                     e.Handled = true;
                 }
             }
-            // KeyData equal to Keys.F10 means Alt is not held, so this branch never runs.
-            if (e.KeyData == Keys.F10 && e.Alt)
+            // F10 sends only with Alt held.
+            if (e.KeyCode == Keys.F10 && e.Alt)
             {
                 SendFmsg(WordList.GetKeyString(10, i_Optin));
                 e.Handled = true;
@@ -653,9 +653,8 @@ namespace CalraNex
 
                 if (isUp)
                 {
-                    // The test is "> 0", so the caret cannot move up onto line 0. From line 1 it
-                    // stays where it is.
-                    if ((LineIndex - 1) > 0)
+                    //先頭行ならもどさない
+                    if ((LineIndex - 1) >= 0)
                     {
                         tmpText1.View.SetDesiredColumn();
                         CursorSet(tmpText1, LineIndex - 1, 0, -5);
@@ -998,11 +997,16 @@ namespace CalraNex
                 if (tTxtBox != null)
                 {
                     // Each search starts from the caret. Replace puts the caret after the new
-                    // text, so it is not searched again. If the new text contains the search text,
-                    // searching backwards can loop forever.
+                    // text, so searching forwards does not search it again. Searching backwards
+                    // looks one character before the caret, so the caret goes one character past
+                    // the start of the new text, and the new text is not searched again either.
                     while (TextSearch(SearchText, isFwd, FindOption.None))
                     {
+                        int begin, end;
+                        tTxtBox.GetSelection(out begin, out end);
                         tTxtBox.Document.Replace(ReplacedText);
+                        if (!isFwd)
+                            tTxtBox.SetSelection(begin + 1, begin + 1);
                         isReplaced = true;
                     }
                 }

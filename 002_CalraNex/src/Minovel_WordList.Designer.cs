@@ -124,6 +124,7 @@ namespace CalraNex
             // WordList_Ctrl
             // 
             this.WordList_Ctrl.AllowUserToAddRows = false;
+            this.WordList_Ctrl.AllowUserToDeleteRows = false;
             this.WordList_Ctrl.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
@@ -275,8 +276,8 @@ namespace CalraNex
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 34F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33F));
-            this.tableLayoutPanel1.Controls.Add(this.tb_Ctrl, 0, 0);
-            this.tableLayoutPanel1.Controls.Add(this.tb_Shift, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.tb_Ctrl, 2, 0);
+            this.tableLayoutPanel1.Controls.Add(this.tb_Shift, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.tb_Fkey, 0, 0);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 32);

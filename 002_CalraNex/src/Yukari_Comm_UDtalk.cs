@@ -298,16 +298,18 @@ namespace CalraNex
                 senderID = MainWindow.MyUserID;
             }
             // Each utterance keeps the time stamp of its first command, so segmented, created,
-            // updated and finalized all go out with the same time. The key is the identifier
-            // current on entry, before the switch below changes it.
-            if (utteranceDateTimeList.ContainsKey(currentUtteranceIdentifier))
+            // updated and finalized all go out with the same time. The key is the command's MsgID,
+            // or the current utterance for a command without one.
+            string utteranceKey = (string)Command["MsgID"] ?? currentUtteranceIdentifier;
+            bool isNewUtterance = !utteranceDateTimeList.ContainsKey(utteranceKey);
+            if (!isNewUtterance)
             {
-                currentDateTime = utteranceDateTimeList[currentUtteranceIdentifier];
+                currentDateTime = utteranceDateTimeList[utteranceKey];
             }
             else
             {
                 currentDateTime = DateTime.Now;
-                utteranceDateTimeList.Add(currentUtteranceIdentifier, currentDateTime);
+                utteranceDateTimeList.Add(utteranceKey, currentDateTime);
             }
 
             method = (string)Command["Method"];
@@ -469,10 +471,11 @@ namespace CalraNex
                                     }
                                     string addoxk = MainWindow.cls_Function.Convert_DispayString_NormalText((string)Command["MsgTxt"]);
                                     // The first SET or PRE for a new MsgID opens it with
-                                    // segmented, then created, then takes the lock. Every call,
+                                    // segmented, then created, then takes its lock. Every call,
                                     // first or not, then sends updated. The current utterance
-                                    // moves only for this user's own input.
-                                    if (currentUtteranceIdentifier != (string)Command["MsgID"])
+                                    // moves only for this user's own input, so another user's
+                                    // utterance is opened on its first command only.
+                                    if (currentUtteranceIdentifier != (string)Command["MsgID"] && (senderID == MainWindow.MyUserID || isNewUtterance))
                                     {
                                         if (senderID == MainWindow.MyUserID)
                                         {
@@ -482,7 +485,7 @@ namespace CalraNex
                                         // later to dic do not reach a message already handed over.
                                         roomTalkOperator.SendUtterance_ExtendCommand("segmented", currentDateTime, "", senderID, currentuniqueIdentifier, (string)Command["MsgID"], new Dictionary<string, object>(dic), false);
                                         roomTalkOperator.SendUtterance_ExtendCommand("created", currentDateTime, addoxk, senderID, currentuniqueIdentifier, (string)Command["MsgID"], new Dictionary<string, object>(dic), false);
-                                        roomTalkOperator.LockUtterance(currentUtteranceIdentifier);
+                                        roomTalkOperator.LockUtterance((string)Command["MsgID"]);
                                     }
                                     roomTalkOperator.SendUtterance_ExtendCommand("updated", currentDateTime, addoxk, senderID, currentuniqueIdentifier, (string)Command["MsgID"], new Dictionary<string, object>(dic), false);
                                     break;
