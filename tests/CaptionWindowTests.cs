@@ -70,6 +70,20 @@ namespace Tests
         }
 
         [Fact]
+        public void LinesWithoutTitleCommentOrTextAreImported()
+        {
+            string script = Path.Combine(Path.GetTempPath(), "bare-" + Guid.NewGuid() + ".oxk");
+            File.WriteAllText(script, File.ReadAllText(Sample).Replace("<Title />", "").Replace("<Comment />", "").Replace("<Text>最後の字幕</Text>", ""));
+            program.Ui(() => caption.LoadOxk(script));
+            File.Delete(script);
+
+            Assert.Equal(4, program.Ui(() => caption.ProjectData.Rows.Count));
+            Assert.Equal("", program.Ui(() => caption.ProjectData.Rows[3].Cells[3].Value));
+            Assert.Equal(new object[] { "00001:Opening-", "00003:Second-scene two" },
+                program.Ui(() => ((ComboBox)RunningProgram.Field(caption, "SceneSelect")).Items.Cast<object>().ToArray()));
+        }
+
+        [Fact]
         public void PlaybackSendsTheLineAtItsTimeAndPausesAndStops()
         {
             program.Click(caption, "cap_Start");
@@ -119,6 +133,39 @@ namespace Tests
 
             program.Click(caption, "mnu_Send1Line");
             Assert.Equal("", LastShown());
+        }
+
+        [Fact]
+        public void BlankLineAndScrollOutWithNothingLoadedStillGoOut()
+        {
+            program.Click(caption, "mnu_ProjectClear");
+
+            program.Click(caption, "mnu_Send1Line");
+            Assert.Equal("", LastShown());
+            program.Click(caption, "mnu_Scrollout");
+            Assert.Equal(" ", LastShown());
+        }
+
+        [Fact]
+        public void ALineSentByHandIsTheOneALaterDeleteNames()
+        {
+            using (var room = new TestRoom())
+            {
+                program.Click(program.Main, "mnu_CommStart");
+                room.Announce("Hall");
+                program.WaitUntil(() => program.Main.mnu_RoomList.Items.Cast<Yukari_Comm_UDtalk.ConnectionInfo>().Any(r => r.Name == "Hall"));
+                program.Ui(() =>
+                {
+                    program.Main.mnu_RoomList.SelectedItem = program.Main.mnu_RoomList.Items.Cast<Yukari_Comm_UDtalk.ConnectionInfo>().First(r => r.Name == "Hall");
+                    ((ToolStripItem)RunningProgram.Field(program.Main, "mnu_JoinRoom")).PerformClick();
+                });
+                room.NextPhase("connecting");
+
+                program.Click(caption, "mnu_SendLine");
+
+                // The id a step back or the next send deletes by.
+                Assert.Equal(room.NextPhase("direct")["utteranceIdentifier"], program.Ui(() => RunningProgram.Field(caption, "SendingID")));
+            }
         }
 
         [Fact]

@@ -636,8 +636,8 @@ namespace CalraNex
                     {
                         tEnd = TimeSpan.FromSeconds((double)dataSet_Oxk.Tables["SubLineData"].Rows[i]["End"]); ;
                     }
-                    string Title = (string)dataSet_Oxk.Tables["SubLineData"].Rows[i]["Title"];
-                    string Comment = (string)dataSet_Oxk.Tables["SubLineData"].Rows[i]["Comment"];
+                    string Title = dataSet_Oxk.Tables["SubLineData"].Rows[i]["Title"].ToString();
+                    string Comment = dataSet_Oxk.Tables["SubLineData"].Rows[i]["Comment"].ToString();
                     string tag = "";
                     if(!string.IsNullOrEmpty(Title) || !string.IsNullOrEmpty(Comment))
                     {
@@ -648,7 +648,7 @@ namespace CalraNex
                         SceneSelect.Items.Add(tag);
                     }
 
-                    string sDisp = UDTalk.OxkConverter.makeHTMLtoText((string)dataSet_Oxk.Tables["SubLineData"].Rows[i]["Text"]);
+                    string sDisp = UDTalk.OxkConverter.makeHTMLtoText(dataSet_Oxk.Tables["SubLineData"].Rows[i]["Text"].ToString());
 
                     Dictionary<string, object> JsonData = new Dictionary<string, object>();
                     double tmpstart = 0d;
@@ -1049,7 +1049,9 @@ namespace CalraNex
 
                     try
                     {
-                        SendingID = Guid.NewGuid().ToString();
+                        // The MONITOR gets its own id. SendingID keeps naming the DIRECT above,
+                        // which a later DEL removes.
+                        string MonitorID = Guid.NewGuid().ToString();
                         JsonConverter SendData = new JsonConverter();
                         //リストの各値が設定される
                         SendData.Item["Method"] = "CAPTION";
@@ -1057,7 +1059,7 @@ namespace CalraNex
                         SendData.Item["Target"] = "ALL";
                         SendData.Item["AuthorID"] = MainWindow.InputDataAuthorID;
                         SendData.Item["SenderID"] = MainWindow.MyUserID;
-                        SendData.Item["MsgID"] = SendingID.ToString();
+                        SendData.Item["MsgID"] = MonitorID;
                         SendData.Item["CR"] = "RETURN";
                         SendData.Item["MsgTxt"] = (String)ProjectData.Rows[rowPos].Cells[(int)MainWndTag.md_Text].Value;
                         SendData.Item["oxk"] = json.ToString();
@@ -1197,7 +1199,8 @@ namespace CalraNex
             SendData.Item["MsgID"] = SendingID.ToString();
             SendData.Item["MsgTxt"] = "";
             SendData.Item["CR"] = "RETURN";
-            int rowPos = ProjectData.CurrentRow.Index;
+            // With no current row (nothing loaded) it counts as past the last row.
+            int rowPos = ProjectData.CurrentRow != null ? ProjectData.CurrentRow.Index : ProjectData.Rows.Count;
             if (rowPos + 1 < ProjectData.Rows.Count)
             {
                 JsonConverter json = new JsonConverter();
@@ -1251,7 +1254,8 @@ namespace CalraNex
                 SendData.Item["MsgID"] = SendingID.ToString();
                 SendData.Item["MsgTxt"] = " ";
                 SendData.Item["CR"] = "RETURN";
-                int rowPos = ProjectData.CurrentRow.Index;
+                // With no current row (nothing loaded) only the bare space goes out.
+                int rowPos = ProjectData.CurrentRow != null ? ProjectData.CurrentRow.Index : ProjectData.Rows.Count;
                 if (rowPos + 1 < ProjectData.Rows.Count)
                 {
                     JsonConverter json = new JsonConverter();
