@@ -405,7 +405,7 @@ namespace CalraNex
             }
             else
             {
-                TimerEdit.Text = string.Format("-{0:00}{1:00}{2:00}{3:000}", time.Hours, time.Minutes, time.Seconds, time.Milliseconds);
+                TimerEdit.Text = string.Format("-{0:00}{1:00}{2:00}{3:000}", -time.Hours, -time.Minutes, -time.Seconds, -time.Milliseconds);
             }
 
             // The cast truncates toward zero, so -0.4 s and +0.4 s both count as second 0.
@@ -942,7 +942,7 @@ namespace CalraNex
                 }
                 else
                 {
-                    TimerEdit.Text = String.Format("-{0:00}{1:00}{2:00}{3:000}", OffsetTime.Hours, OffsetTime.Minutes, OffsetTime.Seconds, OffsetTime.Milliseconds);
+                    TimerEdit.Text = String.Format("-{0:00}{1:00}{2:00}{3:000}", -OffsetTime.Hours, -OffsetTime.Minutes, -OffsetTime.Seconds, -OffsetTime.Milliseconds);
                 }
                 // cap_Start_Click re-reads TimerEdit, which was just set to this offset, and takes
                 // the time of day again.
@@ -1411,7 +1411,7 @@ namespace CalraNex
         /// <summary>
         /// Jumps to a scene picked from SceneSelect. It keeps the cursor's distance from the top
         /// row. Example: cursor on 12 with top row 10 (distance 2), choosing "00031:…" selects row
-        /// 30 with top row 28.
+        /// 30 with top row 28. The top row stays within the grid, so near the start it is row 0.
         /// </summary>
         private void SceneSelect_SelectedValueChanged(object sender, EventArgs e)
         {
@@ -1432,7 +1432,7 @@ namespace CalraNex
             if (RowPos < ProjectData.Rows.Count)
             {
                 ProjectData.CurrentCell = ProjectData.Rows[RowPos].Cells[ProjectData.CurrentCell.ColumnIndex];
-                ProjectData.FirstDisplayedScrollingRowIndex = RowPos - f;
+                ProjectData.FirstDisplayedScrollingRowIndex = Math.Max(0, Math.Min(RowPos - f, ProjectData.Rows.Count - 1));
             }
             else
             {
