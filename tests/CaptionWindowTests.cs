@@ -84,6 +84,19 @@ namespace Tests
         }
 
         [Fact]
+        public void AScriptThatCannotBeReadIsReported()
+        {
+            string script = Path.Combine(Path.GetTempPath(), "broken-" + Guid.NewGuid() + ".oxk");
+            File.WriteAllText(script, File.ReadAllText(Sample).Substring(0, 200));
+            var opening = System.Threading.Tasks.Task.Run(() => program.Ui(() => caption.LoadOxk(script)));
+            Form box = null;
+            program.WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal)) != null);
+            program.Ui(() => box.Close());
+            opening.Wait();
+            File.Delete(script);
+        }
+
+        [Fact]
         public void PlaybackSendsTheLineAtItsTimeAndPausesAndStops()
         {
             program.Click(caption, "cap_Start");

@@ -584,8 +584,8 @@ namespace CalraNex
                     {
                         try
                         {
-                            // A decrypt or read failure is swallowed. The tables stay empty and
-                            // the loop below adds no rows.
+                            // A decrypt or read failure is shown. The tables stay empty and the
+                            // loop below adds no rows.
                             using (Stream S = Masc.OxcDecryptor.Decryptor.Decrypt(Filename, "OXC_DECRYPTION_PASSWORD"))
                             using (XmlReader xReader = XmlReader.Create(S, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }))
                             {
@@ -593,10 +593,17 @@ namespace CalraNex
                                 AllowDataSave = false;
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show("プロジェクトを読み込めませんでした：" + ex.Message, "エラー");
                         }
                     }
+                }
+                catch (Exception ex)
+                {
+                    // A plain file that cannot be read is shown the same way. Rows read before
+                    // the error are still imported below.
+                    MessageBox.Show("プロジェクトを読み込めませんでした：" + ex.Message, "エラー");
                 }
                 finally
                 {
@@ -707,6 +714,8 @@ namespace CalraNex
             // The timer is off while rendering, because DoEvents below could otherwise let another
             // tick start a second render on top.
             MakeHTMLData.Enabled = false;
+            WebBrowser wb = null;
+            Bitmap B = null;
             try
             {
                 // Returning here skips the re-enable at the end, so rendering stops until it is
@@ -731,7 +740,7 @@ namespace CalraNex
                     S.DivideTransact_Message();
                     // Each row gets its own 397×96 browser. The width is also passed to the HTML
                     // builder, so the layout matches the bitmap.
-                    WebBrowser wb = new WebBrowser();
+                    wb = new WebBrowser();
                     wb.Width = 397;
                     wb.Height = 96;
                     wb.ScrollBarsEnabled = false;
@@ -753,7 +762,7 @@ namespace CalraNex
                         if (TimeOut > 1000 * 10)  break;
                     }
 
-                    Bitmap B = new Bitmap(wb.Width, wb.Height);
+                    B = new Bitmap(wb.Width, wb.Height);
                     using (Graphics g = Graphics.FromImage(B))
                     {
                         IntPtr h = g.GetHdc();
@@ -782,6 +791,9 @@ namespace CalraNex
             catch (Exception ex)
             {
                 MainWindow.cls_Function.LogRecoder("Caption", "ERROR", "送出イメージ生成時エラー：" + ex.Message + ex.StackTrace.ToString(), ex.Message, ex);
+                // A failed render leaves no browser or bitmap behind for the retry.
+                if (B != null) B.Dispose();
+                if (wb != null) wb.Dispose();
             }
             MakeHTMLData.Enabled = true;
         }
@@ -1441,7 +1453,7 @@ namespace CalraNex
          }
 
         /// <summary>
-        /// Writes the whole grid table as XML with the schema inline. Any write error is swallowed.
+        /// Writes the whole grid table as XML with the schema inline. A write error is shown.
         /// </summary>
         private void mnu_SavePackage_Click(object sender, EventArgs e)
         {
@@ -1453,8 +1465,9 @@ namespace CalraNex
                     this.dataSet1.RemotingFormat = System.Data.SerializationFormat.Binary;
                     this.dataSet1.WriteXml(savePackageFile.FileName, XmlWriteMode.WriteSchema);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("字幕パッケージを保存できませんでした：" + ex.Message, "エラー");
                 }
             }
         }
@@ -1498,8 +1511,9 @@ namespace CalraNex
                 if (ProjectData.Rows.Count > 0)
                     ProjectData.CurrentCell = ProjectData.Rows[0].Cells[0];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("字幕パッケージを読み込めませんでした：" + ex.Message, "エラー");
             }
         }
 
