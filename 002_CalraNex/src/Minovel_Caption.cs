@@ -405,7 +405,7 @@ namespace CalraNex
             }
             else
             {
-                TimerEdit.Text = string.Format("-{0:00}{1:00}{2:00}{3:000}", time.Hours, time.Minutes, time.Seconds, time.Milliseconds);
+                TimerEdit.Text = string.Format("-{0:00}{1:00}{2:00}{3:000}", -time.Hours, -time.Minutes, -time.Seconds, -time.Milliseconds);
             }
 
             // The cast truncates toward zero, so -0.4 s and +0.4 s both count as second 0.
@@ -584,8 +584,8 @@ namespace CalraNex
                     {
                         try
                         {
-                            // A decrypt or read failure is swallowed. The tables stay empty and
-                            // the loop below adds no rows.
+                            // A decrypt or read failure is shown. The tables stay empty and the
+                            // loop below adds no rows.
                             using (Stream S = Masc.OxcDecryptor.Decryptor.Decrypt(Filename, "OXC_DECRYPTION_PASSWORD"))
                             using (XmlReader xReader = XmlReader.Create(S, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }))
                             {
@@ -593,10 +593,17 @@ namespace CalraNex
                                 AllowDataSave = false;
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show("プロジェクトを読み込めませんでした：" + ex.Message, "エラー");
                         }
                     }
+                }
+                catch (Exception ex)
+                {
+                    // A plain file that cannot be read is shown the same way. Rows read before
+                    // the error are still imported below.
+                    MessageBox.Show("プロジェクトを読み込めませんでした：" + ex.Message, "エラー");
                 }
                 finally
                 {
@@ -636,8 +643,8 @@ namespace CalraNex
                     {
                         tEnd = TimeSpan.FromSeconds((double)dataSet_Oxk.Tables["SubLineData"].Rows[i]["End"]); ;
                     }
-                    string Title = (string)dataSet_Oxk.Tables["SubLineData"].Rows[i]["Title"];
-                    string Comment = (string)dataSet_Oxk.Tables["SubLineData"].Rows[i]["Comment"];
+                    string Title = dataSet_Oxk.Tables["SubLineData"].Rows[i]["Title"].ToString();
+                    string Comment = dataSet_Oxk.Tables["SubLineData"].Rows[i]["Comment"].ToString();
                     string tag = "";
                     if(!string.IsNullOrEmpty(Title) || !string.IsNullOrEmpty(Comment))
                     {
@@ -648,7 +655,7 @@ namespace CalraNex
                         SceneSelect.Items.Add(tag);
                     }
 
-                    string sDisp = UDTalk.OxkConverter.makeHTMLtoText((string)dataSet_Oxk.Tables["SubLineData"].Rows[i]["Text"]);
+                    string sDisp = UDTalk.OxkConverter.makeHTMLtoText(dataSet_Oxk.Tables["SubLineData"].Rows[i]["Text"].ToString());
 
                     Dictionary<string, object> JsonData = new Dictionary<string, object>();
                     double tmpstart = 0d;
@@ -707,6 +714,8 @@ namespace CalraNex
             // The timer is off while rendering, because DoEvents below could otherwise let another
             // tick start a second render on top.
             MakeHTMLData.Enabled = false;
+            WebBrowser wb = null;
+            Bitmap B = null;
             try
             {
                 // Returning here skips the re-enable at the end, so rendering stops until it is
@@ -731,7 +740,7 @@ namespace CalraNex
                     S.DivideTransact_Message();
                     // Each row gets its own 397×96 browser. The width is also passed to the HTML
                     // builder, so the layout matches the bitmap.
-                    WebBrowser wb = new WebBrowser();
+                    wb = new WebBrowser();
                     wb.Width = 397;
                     wb.Height = 96;
                     wb.ScrollBarsEnabled = false;
@@ -753,7 +762,7 @@ namespace CalraNex
                         if (TimeOut > 1000 * 10)  break;
                     }
 
-                    Bitmap B = new Bitmap(wb.Width, wb.Height);
+                    B = new Bitmap(wb.Width, wb.Height);
                     using (Graphics g = Graphics.FromImage(B))
                     {
                         IntPtr h = g.GetHdc();
@@ -782,6 +791,9 @@ namespace CalraNex
             catch (Exception ex)
             {
                 MainWindow.cls_Function.LogRecoder("Caption", "ERROR", "送出イメージ生成時エラー：" + ex.Message + ex.StackTrace.ToString(), ex.Message, ex);
+                // A failed render leaves no browser or bitmap behind for the retry.
+                if (B != null) B.Dispose();
+                if (wb != null) wb.Dispose();
             }
             MakeHTMLData.Enabled = true;
         }
@@ -942,7 +954,7 @@ namespace CalraNex
                 }
                 else
                 {
-                    TimerEdit.Text = String.Format("-{0:00}{1:00}{2:00}{3:000}", OffsetTime.Hours, OffsetTime.Minutes, OffsetTime.Seconds, OffsetTime.Milliseconds);
+                    TimerEdit.Text = String.Format("-{0:00}{1:00}{2:00}{3:000}", -OffsetTime.Hours, -OffsetTime.Minutes, -OffsetTime.Seconds, -OffsetTime.Milliseconds);
                 }
                 // cap_Start_Click re-reads TimerEdit, which was just set to this offset, and takes
                 // the time of day again.
@@ -1049,7 +1061,9 @@ namespace CalraNex
 
                     try
                     {
-                        SendingID = Guid.NewGuid().ToString();
+                        // The MONITOR gets its own id. SendingID keeps naming the DIRECT above,
+                        // which a later DEL removes.
+                        string MonitorID = Guid.NewGuid().ToString();
                         JsonConverter SendData = new JsonConverter();
                         //リストの各値が設定される
                         SendData.Item["Method"] = "CAPTION";
@@ -1057,7 +1071,7 @@ namespace CalraNex
                         SendData.Item["Target"] = "ALL";
                         SendData.Item["AuthorID"] = MainWindow.InputDataAuthorID;
                         SendData.Item["SenderID"] = MainWindow.MyUserID;
-                        SendData.Item["MsgID"] = SendingID.ToString();
+                        SendData.Item["MsgID"] = MonitorID;
                         SendData.Item["CR"] = "RETURN";
                         SendData.Item["MsgTxt"] = (String)ProjectData.Rows[rowPos].Cells[(int)MainWndTag.md_Text].Value;
                         SendData.Item["oxk"] = json.ToString();
@@ -1197,7 +1211,8 @@ namespace CalraNex
             SendData.Item["MsgID"] = SendingID.ToString();
             SendData.Item["MsgTxt"] = "";
             SendData.Item["CR"] = "RETURN";
-            int rowPos = ProjectData.CurrentRow.Index;
+            // With no current row (nothing loaded) it counts as past the last row.
+            int rowPos = ProjectData.CurrentRow != null ? ProjectData.CurrentRow.Index : ProjectData.Rows.Count;
             if (rowPos + 1 < ProjectData.Rows.Count)
             {
                 JsonConverter json = new JsonConverter();
@@ -1251,7 +1266,8 @@ namespace CalraNex
                 SendData.Item["MsgID"] = SendingID.ToString();
                 SendData.Item["MsgTxt"] = " ";
                 SendData.Item["CR"] = "RETURN";
-                int rowPos = ProjectData.CurrentRow.Index;
+                // With no current row (nothing loaded) only the bare space goes out.
+                int rowPos = ProjectData.CurrentRow != null ? ProjectData.CurrentRow.Index : ProjectData.Rows.Count;
                 if (rowPos + 1 < ProjectData.Rows.Count)
                 {
                     JsonConverter json = new JsonConverter();
@@ -1407,7 +1423,7 @@ namespace CalraNex
         /// <summary>
         /// Jumps to a scene picked from SceneSelect. It keeps the cursor's distance from the top
         /// row. Example: cursor on 12 with top row 10 (distance 2), choosing "00031:…" selects row
-        /// 30 with top row 28.
+        /// 30 with top row 28. The top row stays within the grid, so near the start it is row 0.
         /// </summary>
         private void SceneSelect_SelectedValueChanged(object sender, EventArgs e)
         {
@@ -1428,7 +1444,7 @@ namespace CalraNex
             if (RowPos < ProjectData.Rows.Count)
             {
                 ProjectData.CurrentCell = ProjectData.Rows[RowPos].Cells[ProjectData.CurrentCell.ColumnIndex];
-                ProjectData.FirstDisplayedScrollingRowIndex = RowPos - f;
+                ProjectData.FirstDisplayedScrollingRowIndex = Math.Max(0, Math.Min(RowPos - f, ProjectData.Rows.Count - 1));
             }
             else
             {
@@ -1437,7 +1453,7 @@ namespace CalraNex
          }
 
         /// <summary>
-        /// Writes the whole grid table as XML with the schema inline. Any write error is swallowed.
+        /// Writes the whole grid table as XML with the schema inline. A write error is shown.
         /// </summary>
         private void mnu_SavePackage_Click(object sender, EventArgs e)
         {
@@ -1449,8 +1465,9 @@ namespace CalraNex
                     this.dataSet1.RemotingFormat = System.Data.SerializationFormat.Binary;
                     this.dataSet1.WriteXml(savePackageFile.FileName, XmlWriteMode.WriteSchema);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("字幕パッケージを保存できませんでした：" + ex.Message, "エラー");
                 }
             }
         }
@@ -1494,8 +1511,9 @@ namespace CalraNex
                 if (ProjectData.Rows.Count > 0)
                     ProjectData.CurrentCell = ProjectData.Rows[0].Cells[0];
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("字幕パッケージを読み込めませんでした：" + ex.Message, "エラー");
             }
         }
 
