@@ -160,28 +160,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ALineSentByHandIsTheOneALaterDeleteNames()
-        {
-            using (var room = new TestRoom())
-            {
-                program.Click(program.Main, "mnu_CommStart");
-                room.Announce("Hall");
-                program.WaitUntil(() => program.Main.mnu_RoomList.Items.Cast<Yukari_Comm_UDtalk.ConnectionInfo>().Any(r => r.Name == "Hall"));
-                program.Ui(() =>
-                {
-                    program.Main.mnu_RoomList.SelectedItem = program.Main.mnu_RoomList.Items.Cast<Yukari_Comm_UDtalk.ConnectionInfo>().First(r => r.Name == "Hall");
-                    ((ToolStripItem)RunningProgram.Field(program.Main, "mnu_JoinRoom")).PerformClick();
-                });
-                room.NextPhase("connecting");
-
-                program.Click(caption, "mnu_SendLine");
-
-                // The id a step back or the next send deletes by.
-                Assert.Equal(room.NextPhase("direct")["utteranceIdentifier"], program.Ui(() => RunningProgram.Field(caption, "SendingID")));
-            }
-        }
-
-        [Fact]
         public void ScrollOutSendsTenSpacesAndBackResendsThePreviousLine()
         {
             program.Click(caption, "mnu_SendLine");

@@ -82,7 +82,10 @@ namespace Tests
             program.Ui(() => caption.LoadOxk(CaptionWindowTests.Sample));
 
             program.Click(caption, "mnu_SendLine");
-            Assert.Equal("はじめの字幕", room.NextPhase("direct")["text"]);
+            var sent = room.NextPhase("direct");
+            Assert.Equal("はじめの字幕", sent["text"]);
+            // The id a step back or the next send deletes the line by.
+            Assert.Equal(sent["utteranceIdentifier"], program.Ui(() => RunningProgram.Field(caption, "SendingID")));
 
             program.Ui(() => Main.RollEditWnd.RollText1.Text = "読み上げる行\r\n次の行");
             program.Ui(() => Main.RollEditWnd.mnu_SendLine_Click(null, EventArgs.Empty));
