@@ -104,6 +104,23 @@ namespace Tests
         }
 
         [Fact]
+        public void FrameLongerThanAnArchiveClosesTheOperator()
+        {
+            var peer = new TcpListener(IPAddress.Loopback, 0);
+            peer.Start();
+            var op = new RoomTalkOperator();
+            op.OperatorClosed = o => events.Add("peer closed");
+            op.ConnectWithName("127.0.0.1", ((IPEndPoint)peer.LocalEndpoint).Port, "Peer");
+            using (var socket = peer.AcceptSocket())
+            {
+                socket.Send(BitConverter.GetBytes(int.MaxValue).Reverse().Concat(new byte[8192]).ToArray());
+
+                Assert.Equal("peer closed", Next(events));
+            }
+            peer.Stop();
+        }
+
+        [Fact]
         public void ConnectingWhereNothingListensThrows()
         {
             Assert.Throws<SocketException>(() => new RoomTalkOperator().ConnectWithName("127.0.0.1", FreePort(), "None"));

@@ -67,6 +67,7 @@ namespace UDTalk
             }
             catch (Exception)
             {
+                currentSocket?.Close();
                 currentSocket = null;
                 return false;
             }
@@ -207,8 +208,8 @@ namespace UDTalk
                         currentDataLength = BitConverter.ToInt32(lengthBuffer, 0);
                         receiveBuffer.RemoveRange(0, 4);
 
-                        // 잘못된 길이 값이 수신되면 연결 종료
-                        if (currentDataLength < 0)
+                        // 잘못된 길이 값(음수 또는 10MB 초과)이 수신되면 연결 종료
+                        if (currentDataLength < 0 || currentDataLength > 10485760)
                         {
                             currentDataLength = 0;
                             receiveBuffer.Clear();
