@@ -60,13 +60,13 @@ namespace UDTalk
                 _udpClient.Ttl = 64;
                 _udpClient.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
 
-                _udpClient.BeginReceive(OnReadSocket, this);
+                _udpClient.BeginReceive(OnReadSocket, _udpClient);
 
 
                 _udpClientLocal.Ttl = 64;
                 _udpClientLocal.EnableBroadcast = true;
                 _udpClientLocal.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
-                _udpClientLocal.BeginReceive(OnReadSocket, this);
+                _udpClientLocal.BeginReceive(OnReadSocket, _udpClientLocal);
             }
             catch (Exception ex)
             {
@@ -92,6 +92,8 @@ namespace UDTalk
         private void OnReadSocket(IAsyncResult ar)
         {
             IPEndPoint remoteEndPoint = null;
+            // 두 UdpClient가 같은 콜백을 쓰므로 수신한 쪽을 AsyncState로 구분
+            var udpClient = (UdpClient)ar.AsyncState;
             try
             {
                 if (!StopThread)
@@ -100,7 +102,7 @@ namespace UDTalk
                     {
                         var receivedValue =
                             CommandUnarchiver.unarchiveCommand(
-                                _udpClient?.EndReceive(ar, ref remoteEndPoint));
+                                udpClient.EndReceive(ar, ref remoteEndPoint));
 
                         // 받은 publish 값을 비교
                         var receivedPublishToken = receivedValue.ContainsKey("publishToken") ? (string)receivedValue["publishToken"] : "";
@@ -166,7 +168,7 @@ namespace UDTalk
                     catch (Exception) { }
 
                     // 리시브 리스너 초기화
-                    _udpClient?.BeginReceive(OnReadSocket, this);
+                    udpClient.BeginReceive(OnReadSocket, udpClient);
                 }
             }
             catch (ObjectDisposedException) { }
