@@ -66,9 +66,10 @@ namespace UDTalk
         static void AcceptCallback(IAsyncResult ar)
         {
             RoomTalkServer myself = (RoomTalkServer)ar.AsyncState;
+            Socket clientSocket = null;
             try
             {
-                Socket clientSocket = myself.listenSocket?.EndAccept(ar);
+                clientSocket = myself.listenSocket?.EndAccept(ar);
 
                 if (null != clientSocket)
                 {
@@ -77,7 +78,8 @@ namespace UDTalk
             }
             catch (Exception)
             {
-                return;
+                // 받은 소켓만 닫고 다음 접속은 계속 받는다
+                clientSocket?.Close();
             }
 
             try
@@ -135,21 +137,26 @@ namespace UDTalk
                 if (isSendData == true && dictionary.Any() == true)
                 {
                     Monitor.Enter(this.syncObject);
-
-                    byte[] archiveCommand = CommandArchiver.archiveCommand(dictionary);
-                    foreach (RoomTalkClient c in RoomTalkClientList)
+                    try
                     {
-                        string phase = dictionary.ContainsKey("phase") ? dictionary["phase"] as string : "";
-                        if (phase == "segmented" || phase == "image" || phase == "direct")
+                        byte[] archiveCommand = CommandArchiver.archiveCommand(dictionary);
+                        foreach (RoomTalkClient c in RoomTalkClientList)
                         {
-                            if (!c.IsPrivate) c?.SendData(archiveCommand);
-                        }
-                        else
-                        {
-                            if (!c.IsPrivate && c != client) c?.SendData(archiveCommand);
+                            string phase = dictionary.ContainsKey("phase") ? dictionary["phase"] as string : "";
+                            if (phase == "segmented" || phase == "image" || phase == "direct")
+                            {
+                                if (!c.IsPrivate) c?.SendData(archiveCommand);
+                            }
+                            else
+                            {
+                                if (!c.IsPrivate && c != client) c?.SendData(archiveCommand);
+                            }
                         }
                     }
-                    Monitor.Exit(this.syncObject);
+                    finally
+                    {
+                        Monitor.Exit(this.syncObject);
+                    }
                 }
 
             };
