@@ -89,6 +89,24 @@ namespace Tests
         }
 
         [Fact]
+        public void UnreachableServiceIsNotReportedAsOk()
+        {
+            string root = Environment.GetEnvironmentVariable("TALKSERVICE_URL");
+            var statuses = new BlockingCollection<int>();
+            Environment.SetEnvironmentVariable("TALKSERVICE_URL", "http://127.0.0.1:" + FreePort());
+            try
+            {
+                UDTServiceClient.getSharedInstance().pullInvite("nobody", (result, answer, status, request) => statuses.Add(status));
+
+                Assert.NotEqual(200, Next(statuses));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TALKSERVICE_URL", root);
+            }
+        }
+
+        [Fact]
         public void SigningInToAClosedTalkFails()
         {
             var talk = service.OpenTalk("Guest");

@@ -252,7 +252,8 @@ namespace UDTalk
 
             try
             {
-                HttpResponseMessage response = new HttpResponseMessage();
+                // Stays NotImplemented when no attempt got a response.
+                HttpResponseMessage response = new HttpResponseMessage(HttpStatusCode.NotImplemented);
                 string responseText = "";
                 HttpStatusCode ResponseCode = HttpStatusCode.NotImplemented;
 
@@ -342,6 +343,8 @@ namespace UDTalk
                 // Any exception here results in one callback with null data and -1.
                 errorFlag = 1;
             }
+
+            request.Dispose();
 
             if (errorFlag == 1)
             {
