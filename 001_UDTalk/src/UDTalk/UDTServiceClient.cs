@@ -706,7 +706,7 @@ namespace UDTalk
             // Manage variable.
             private Boolean _isReceiving;
 
-            private object httpLock = new object();
+            private static object httpLock = new object();
 
             private DateTime? _serverDateTime;
 
