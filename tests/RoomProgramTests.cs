@@ -172,7 +172,7 @@ namespace Tests
             Assert.Equal("Shift+F10の言葉", room.NextPhase("direct")["text"]);
         }
 
-        private JsonConverter Input(string action, string sender, string msgID, string text)
+        private void Input(string action, string sender, string msgID, string text)
         {
             var command = new JsonConverter();
             command["Method"] = "INPUT";
@@ -183,7 +183,6 @@ namespace Tests
             command["MsgTxt"] = text;
             command["CR"] = "RETURN";
             Main.CommandRequest(command, 1);
-            return command;
         }
 
         [Fact]
