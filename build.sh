@@ -29,7 +29,7 @@ case "${1:-}" in
         ;;
     start)
         install_runtime
-        for project in 002_CalraNex/CalraNex.csproj stubs/TalkService/TalkService.csproj stubs/RoomHost/RoomHost.csproj; do
+        for project in CalraNex/CalraNex.csproj stubs/TalkService/TalkService.csproj stubs/RoomHost/RoomHost.csproj; do
             dotnet build "$project" -c Release -nologo -v q
         done
         mkdir -p run
@@ -45,9 +45,9 @@ case "${1:-}" in
         trap 'kill $talkservice $roomhost $feeder 2>/dev/null || true' EXIT
         export TALKSERVICE_URL=http://127.0.0.1:8780
         if [ -n "${DISPLAY:-}" ]; then
-            mono 002_CalraNex/bin/Release/net48/CalraNex.exe
+            mono CalraNex/bin/Release/net48/CalraNex.exe
         else
-            xvfb-run -a mono 002_CalraNex/bin/Release/net48/CalraNex.exe
+            xvfb-run -a mono CalraNex/bin/Release/net48/CalraNex.exe
         fi
         ;;
     *)
