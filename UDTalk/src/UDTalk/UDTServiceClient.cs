@@ -83,7 +83,7 @@ namespace UDTalk
             string name,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/initialize/";
+            string URLString = ROOT_URL + API_PUSH_INITIALIZE;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -98,7 +98,7 @@ namespace UDTalk
             string metadata,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/openTalk/";
+            string URLString = ROOT_URL + API_PUSH_OPEN_TALK;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -122,7 +122,7 @@ namespace UDTalk
             string entryKey,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/signTalk/";
+            string URLString = ROOT_URL + API_PUSH_SIGN_TALK;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -143,7 +143,7 @@ namespace UDTalk
             string entryKey,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/pull/talkMember/";
+            string URLString = ROOT_URL + API_PULL_TALK_MEMBER;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("t", talkId);
@@ -157,7 +157,7 @@ namespace UDTalk
             SynchronizedCollection<string> talkIds,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/pull/checksignTalk";
+            string URLString = ROOT_URL + API_PULL_CHECKSIGN_TALK;
 
             var parameters = new Dictionary<string, Object>();
             // The whole synchronized collection is passed as a single parameter value, and
@@ -173,7 +173,7 @@ namespace UDTalk
             string talkId,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/awayTalk/";
+            string URLString = ROOT_URL + API_PUSH_AWAY_TALK;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -189,7 +189,7 @@ namespace UDTalk
             string entryKey,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/closeTalk/";
+            string URLString = ROOT_URL + API_PUSH_CLOSE_TALK;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -208,7 +208,7 @@ namespace UDTalk
             int talkCount,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/pull/talkMessage/";
+            string URLString = ROOT_URL + API_PULL_TALK_MESSAGE;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -227,7 +227,7 @@ namespace UDTalk
             string entryKey,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/pull/talkCurrent/";
+            string URLString = ROOT_URL + API_PULL_TALK_CURRENT;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("t", talkId);
@@ -244,7 +244,7 @@ namespace UDTalk
             string logId,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/wedgeMessage/";
+            string URLString = ROOT_URL + API_PUSH_WEDGE_MESSAGE;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -283,7 +283,7 @@ namespace UDTalk
             string logId,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/editMessage/";
+            string URLString = ROOT_URL + API_PUSH_EDIT_MESSAGE;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -337,7 +337,7 @@ namespace UDTalk
             string logId,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/deleteMessage/";
+            string URLString = ROOT_URL + API_PUSH_DELETE_MESSAGE;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -356,7 +356,7 @@ namespace UDTalk
             int status,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/entryStatus/";
+            string URLString = ROOT_URL + API_PUSH_ENTRY_STATUS;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -374,7 +374,7 @@ namespace UDTalk
                 string token,
                 UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/lockMessage/";
+            string URLString = ROOT_URL + API_PUSH_LOCK_MESSAGE;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -393,7 +393,7 @@ namespace UDTalk
                 string token,
                 UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/unlockMessage/";
+            string URLString = ROOT_URL + API_PUSH_UNLOCK_MESSAGE;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -411,7 +411,7 @@ namespace UDTalk
             string metadata,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/invite/";
+            string URLString = ROOT_URL + API_PUSH_INVITE;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -426,7 +426,7 @@ namespace UDTalk
            string userId,
            UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/pull/invite/";
+            string URLString = ROOT_URL + API_PULL_INVITE;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -442,7 +442,7 @@ namespace UDTalk
             string metadata,
             UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/talkOption/";
+            string URLString = ROOT_URL + API_PUSH_TALK_OPTION;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
@@ -463,7 +463,7 @@ namespace UDTalk
                 string target,
                 UDTServiceClientDelegate d)
         {
-            string URLString = "https://app.talkservice.example/push/talkOption/";
+            string URLString = ROOT_URL + API_PUSH_TALK_OPTION;
 
             var parameters = new Dictionary<string, Object>();
             parameters.Add("u", userId);
