@@ -116,8 +116,6 @@ namespace CalraNex
                 roomTalkDetector.Protocol = "_machan";
             }
             roomTalkDetector.HostsInfoReceived += OnHostsInfoReceived;
-            System.Net.IPEndPoint Ep;
-            Ep = new System.Net.IPEndPoint(new System.Net.IPAddress(0), 51947);
             roomTalkDetector.Start(null);
 
             UDTalk_NetworkLib.SharingUserInfo = SharingUserData;
@@ -156,7 +154,7 @@ namespace CalraNex
                     // The stored value is parsed as a name → URL dictionary, and only the URLs are
                     // reloaded. Any failure here is ignored, so a bad stored value just leaves the
                     // list empty.
-                    foreach (string item in ((Dictionary<string, object>)Command.Item).Values)
+                    foreach (string item in Command.Item.Values)
                     {
                         Urllist.Add(item);
                     }
@@ -465,7 +463,7 @@ namespace CalraNex
                                     {
                                         dic.Add("editorName", (string)Command["Name"]);
                                     }
-                                    if (((Dictionary<string, object>)Command.Item).ContainsKey("InputStatus"))
+                                    if (Command.Item.ContainsKey("InputStatus"))
                                     {
                                         dic.Add("inputStatus", (string)Command["InputStatus"]);
                                     }
@@ -660,7 +658,7 @@ namespace CalraNex
                                 {
                                     // Chat text goes to each known author whose ToolName is
                                     // "Machan", empty or null, one message per author.
-                                    foreach (AuthorClass NReply in MainWindow.MachanData.Data_Auth.Values.Where(p => (p.ToolName == "Machan" || p.ToolName == "" || p.ToolName == null)).Select(p => p))
+                                    foreach (AuthorClass NReply in MainWindow.MachanData.Data_Auth.Values.Where(p => (p.ToolName == "Machan" || p.ToolName == "" || p.ToolName == null)))
                                     {
                                         roomTalkOperator.SendTextMessage(Command.Text, NReply.ID);
                                     }
@@ -709,7 +707,7 @@ namespace CalraNex
         /// </summary>
         private void InvidateListUpdate(SynchronizedCollection<String> URLs)
         {
-            SynchronizedCollection<String> _talkIds1 = new SynchronizedCollection<string>();
+            SynchronizedCollection<String> talkIds = new SynchronizedCollection<string>();
             if (URLs != null)
             {
                 lock (_talkSharingInfoList)
@@ -721,7 +719,7 @@ namespace CalraNex
                         Dictionary<string, object> RawInfo = RoomTalkOperator.GetSharingTalkInfoFromURL(URL);
                         // Talk ids are collected here so the server check below can report which
                         // shared talks have ended.
-                        _talkIds1.Add((string)RawInfo["talkId"]);	//  調査用リストにトーク番号を保存しておく
+                        talkIds.Add((string)RawInfo["talkId"]);	//  調査用リストにトーク番号を保存しておく
                         RawInfo["URL"] = URL;
                         RawInfo["addressString"] = URL;
                         // The "URL" key set above is what makes GoJoinRoom use the shared-link
@@ -745,9 +743,9 @@ namespace CalraNex
             Machan_CommonLib.JsonConverter Command = new Machan_CommonLib.JsonConverter();
             // Entries are stored as Name → Url, so two talks with the same user name keep only the
             // last URL.
-            foreach(ConnectionInfo item in _talkSharingInfoList.Where(p => (p != null)).Select(p => p))
+            foreach(ConnectionInfo item in _talkSharingInfoList.Where(p => (p != null)))
             {
-                ((Dictionary<string, object>)Command.Item)[item.Name] = item.Url;
+                Command.Item[item.Name] = item.Url;
             }
             string Mname = @"Software\Machan";
             Microsoft.Win32.RegistryKey mkey = null;
@@ -764,7 +762,7 @@ namespace CalraNex
             // Entries reported with r == "0" are removed through DelList. DelList keeps any entry
             // that has a status, such as the one currently connected. The list is copied before
             // the loop because DelList removes from it.
-            RoomTalkOperator.GetCheckTalkIds(_talkIds1, (SynchronizedCollection<Dictionary<string, string>> d) =>
+            RoomTalkOperator.GetCheckTalkIds(talkIds, (SynchronizedCollection<Dictionary<string, string>> d) =>
             {
                 foreach (Dictionary<string, string> item in d)
                 {
@@ -797,16 +795,6 @@ namespace CalraNex
 
             bool playbackdata = Command.ContainsKey("playbackData") ? (bool)Command["playbackData"] : false;
 
-            try 
-            { 
-                if (Command.ContainsKey("carriageReturn"))
-                {
-                    string Cr = (string)Command["carriageReturn"];
-                }
-            }
-            catch
-            {
-            }
             bool DisableAPI = Command.ContainsKey("DisableAPI") ? (bool)Command["DisableAPI"] : false;
 
             // When no separate sender is given, the author is treated as the sender.
@@ -947,13 +935,13 @@ namespace CalraNex
                     case "connecting":
                     case "connected":
                         {
-                            string cNN = (Command.ContainsKey("appName") == true) ? (string)Command["appName"] : "udtalk";
+                            string toolName = (Command.ContainsKey("appName") == true) ? (string)Command["appName"] : "udtalk";
                             AuthorClass AU = new AuthorClass()
                             {
                                 ID = uniquedIdentifier,
                                 Name = (Command.ContainsKey("name") == true) ? (string)Command["name"] : "unknow:2",
                                 IP = "",
-                                ToolName = cNN
+                                ToolName = toolName
                             };
 
                             MainWindow.cls_DS.DataAdd(MainWindow.MachanData, AU, MainWindow.MyUserID);
@@ -962,7 +950,7 @@ namespace CalraNex
 
                             //microphone typeはudtalkの時だけしっかり設定する。
                             //udtalk以外の場合は強制できないよ
-                            if (((cNN.IndexOf("udtalk") < 0)) || (Command.ContainsKey("speaking") && (!Command.ContainsKey("speaking"))))
+                            if (((toolName.IndexOf("udtalk") < 0)) || (Command.ContainsKey("speaking") && (!Command.ContainsKey("speaking"))))
                             {
                                 Mic = "-1";
                             }
@@ -1001,7 +989,7 @@ namespace CalraNex
                             Command2["SenderID"] = uniquedIdentifier;
                             Command2["Time"] = ConvertToUnixTimestamp(System.DateTime.Now);
                             Command2["AuthorName"] = author.Name;
-                            Command2["TName"] = cNN;
+                            Command2["TName"] = toolName;
                             Command2["ChainNG"] = "YES";
 
                             Command2["VoiceSource"] = Mic;
@@ -1311,10 +1299,8 @@ namespace CalraNex
         {
             if (result)
             {
-                string Sta;
-                Sta = "接続(入力)";
                 MainWindow.UDtalkMode.Text = "音声認識 接続中";
-                StatusChange("QR接続をスタートしました", Sta);
+                StatusChange("QR接続をスタートしました", "接続(入力)");
                 return;
             }
             else
@@ -1469,7 +1455,6 @@ namespace CalraNex
             if (roomTalkOperator != null)
             {
                 roomTalkOperator.uniqueIdentifier = MainWindow.MyUserID;
-                roomTalkOperator.uniqueIdentifier = MainWindow.MyUserID;
                 roomTalkOperator.Name = MainWindow.AuthorName;
                 RoomTalkOperator.balloonColor = System.Windows.Media.Color.FromRgb(0, 0, 0);
                 RoomTalkOperator.appName = "Machan";
@@ -1604,30 +1589,30 @@ namespace CalraNex
                     {
                         // Merges detected hosts and shared-link entries into one list without
                         // repeats. An entry held in both lists is shown only once.
-                        List<ConnectionInfo> disposibleNames = new List<ConnectionInfo>();
+                        List<ConnectionInfo> roomList = new List<ConnectionInfo>();
                         MainWindow.YukariStatus.Text = _lastConnectionInfo?.Name + "=>" + Stat;
                         lock (_connectionInfoList)
                         {
                             foreach (ConnectionInfo tmp in _connectionInfoList)
                             {
-                                if (!disposibleNames.Contains(tmp))
+                                if (!roomList.Contains(tmp))
                                 {
-                                    disposibleNames.Add(tmp);
+                                    roomList.Add(tmp);
                                 }
                             }
 
                             foreach (ConnectionInfo tmp in _talkSharingInfoList)
                             {
-                                if (!disposibleNames.Contains(tmp))
+                                if (!roomList.Contains(tmp))
                                 {
-                                    disposibleNames.Add(tmp);
+                                    roomList.Add(tmp);
                                 }
                             }
                         }
-                        MainWindow.mnu_RoomList.DataSource = disposibleNames;
+                        MainWindow.mnu_RoomList.DataSource = roomList;
                         MainWindow.mnu_RoomList.DisplayMember = "Name";
                         MainWindow.mnu_RoomList.ValueMember = "DisplayName";
-                        if (disposibleNames.Contains(_lastConnectionInfo))
+                        if (roomList.Contains(_lastConnectionInfo))
                         {
                             MainWindow.mnu_RoomList.SelectedItem = _lastConnectionInfo;
                         }
