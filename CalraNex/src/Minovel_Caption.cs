@@ -250,7 +250,7 @@ namespace CalraNex
             // Only the time-of-day part is kept, so the clock wraps at midnight. TimeUpdate_Tick
             // handles that wrap.
             TimeSpan itime = new TimeSpan(0, RealTime.Hour, RealTime.Minute, RealTime.Second, RealTime.Millisecond);
-            StartRealTime = new TimeSpan(itime.Ticks);
+            StartRealTime = itime;
             DateTime PlayTime;
             // TimerEdit's Text includes the mask literals, so a leading sign is followed by
             // "HH:mm:ss.fff". Example: "-00:00:05.000" gives an offset of -5 s, and
@@ -273,7 +273,7 @@ namespace CalraNex
             // Example: at 10:05, the rows ending at 10:01 and 10:04 are skipped.
             if (CountFromRTC.Checked)
             {
-                TimeSpan time = new TimeSpan(itime.Ticks);
+                TimeSpan time = itime;
                 StartRealTime = new TimeSpan(0);
                 OffsetTime = new TimeSpan(0);
                 if (ProjectData.CurrentRow != null)
@@ -390,13 +390,13 @@ namespace CalraNex
             // After midnight the new time of day is smaller than the start. Moving the start back
             // 24 h keeps elapsed time positive. Example: start 23:59:50, now 00:00:05 gives a
             // start of -00:00:10 and 15 s elapsed.
-            if (new TimeSpan(ntime.Ticks) < StartRealTime)
+            if (ntime < StartRealTime)
             {
                 StartRealTime = StartRealTime.Add(new TimeSpan(0, -24, 0, 0, 0));
             }
             // Script time = now − start + offset. Example: started at 10:00:00 with offset
             // +00:01:00, now 10:00:30 gives 00:01:30.
-            TimeSpan time = new TimeSpan(ntime.Ticks) - StartRealTime + OffsetTime;
+            TimeSpan time = ntime - StartRealTime + OffsetTime;
             if(time.TotalMilliseconds >= 0)
             {
                 // Digits only. The mask adds ":" and "." and the first character carries the sign.
@@ -419,7 +419,7 @@ namespace CalraNex
                 SendData.Item["Action"] = "TIMER";
                 SendData.Item["AuthorID"] = MainWindow.InputDataAuthorID;
                 SendData.Item["SenderID"] = MainWindow.MyUserID;
-                SendData.Item["MsgID"] = SendingID.ToString();
+                SendData.Item["MsgID"] = SendingID;
                 SendData.Item["Time"] = time.TotalSeconds;
                 SendData.Item["Offset"] = "0";
                 SendData.Item["CR"] = "RETURN";
@@ -450,7 +450,7 @@ namespace CalraNex
                             SendData.Item["Action"] = "DIRECT";
                             SendData.Item["AuthorID"] = MainWindow.MyUserID;
                             SendData.Item["SenderID"] = MainWindow.MyUserID;
-                            SendData.Item["MsgID"] = SendingID.ToString();
+                            SendData.Item["MsgID"] = SendingID;
                             SendData.Item["oxk"] = (String)ProjectData.CurrentRow.Cells[(int)MainWndTag.md_Data].Value;
                             SendData.Item["MsgTxt"] = (String)ProjectData.CurrentRow.Cells[(int)MainWndTag.md_Text].Value;
                             SendData.Item["CR"] = "RETURN";
@@ -482,7 +482,7 @@ namespace CalraNex
                             SendData.Item["Action"] = "DEL";
                             SendData.Item["AuthorID"] = MainWindow.InputDataAuthorID;
                             SendData.Item["SenderID"] = MainWindow.MyUserID;
-                            SendData.Item["MsgID"] = SendingID.ToString();
+                            SendData.Item["MsgID"] = SendingID;
                             SendData.Item["oxk"] = (String)ProjectData.CurrentRow.Cells[(int)MainWndTag.md_Data].Value;
                             SendData.Item["MsgTxt"] = (String)ProjectData.CurrentRow.Cells[(int)MainWndTag.md_Text].Value;
                             SendData.Item["CR"] = "RETURN";
@@ -500,7 +500,7 @@ namespace CalraNex
                             SendData.Item["Action"] = "DIRECT";
                             SendData.Item["AuthorID"] = MainWindow.MyUserID;
                             SendData.Item["SenderID"] = MainWindow.MyUserID;
-                            SendData.Item["MsgID"] = SendingID.ToString();
+                            SendData.Item["MsgID"] = SendingID;
                             SendData.Item["MsgTxt"] = "";
                             SendData.Item["CR"] = "RETURN";
                             MainCommand_Invoke(SendData);
@@ -641,7 +641,7 @@ namespace CalraNex
                     }
                     if (!double.IsNaN((double)dataSet_Oxk.Tables["SubLineData"].Rows[i]["End"]) && !double.IsInfinity((double)dataSet_Oxk.Tables["SubLineData"].Rows[i]["End"]))
                     {
-                        tEnd = TimeSpan.FromSeconds((double)dataSet_Oxk.Tables["SubLineData"].Rows[i]["End"]); ;
+                        tEnd = TimeSpan.FromSeconds((double)dataSet_Oxk.Tables["SubLineData"].Rows[i]["End"]);
                     }
                     string Title = dataSet_Oxk.Tables["SubLineData"].Rows[i]["Title"].ToString();
                     string Comment = dataSet_Oxk.Tables["SubLineData"].Rows[i]["Comment"].ToString();
@@ -944,7 +944,7 @@ namespace CalraNex
         {
             DateTime RealTime = DateTime.Now;
             TimeSpan itime = new TimeSpan(0, RealTime.Hour, RealTime.Minute, RealTime.Second, RealTime.Millisecond);
-            StartRealTime = new TimeSpan(itime.Ticks);
+            StartRealTime = itime;
             if (ProjectData.CurrentRow != null)
             {
                 OffsetTime = ((TimeSpan)ProjectData.CurrentRow.Cells[(int)MainWndTag.md_TimeSt].Value);
@@ -990,7 +990,7 @@ namespace CalraNex
                         SendData.Item["Target"] = "CAPTION";
                         SendData.Item["AuthorID"] = MainWindow.InputDataAuthorID;
                         SendData.Item["SenderID"] = MainWindow.MyUserID;
-                        SendData.Item["MsgID"] = SendingID.ToString();
+                        SendData.Item["MsgID"] = SendingID;
                         SendData.Item["MsgTxt"] = (string)ProjectData.CurrentRow.Cells[(int)MainWndTag.md_Text].Value;
                         SendData.Item["CR"] = "RETURN";
                         SendData.Item["oxk"] = (string)ProjectData.CurrentRow.Cells[(int)MainWndTag.md_Data].Value;
@@ -1016,7 +1016,7 @@ namespace CalraNex
                     SendData.Item["Target"] = "CAPTION";
                     SendData.Item["AuthorID"] = MainWindow.MyUserID;
                     SendData.Item["SenderID"] = MainWindow.MyUserID;
-                    SendData.Item["MsgID"] = SendingID.ToString();
+                    SendData.Item["MsgID"] = SendingID;
                     SendData.Item["MsgTxt"] = (string)ProjectData.CurrentRow.Cells[(int)MainWndTag.md_Text].Value;
                     SendData.Item["CR"] = "RETURN";
                     SendData.Item["oxk"] = json.ToString();
@@ -1208,7 +1208,7 @@ namespace CalraNex
             SendData.Item["Action"] = "DIRECT";
             SendData.Item["AuthorID"] = MainWindow.MyUserID;
             SendData.Item["SenderID"] = MainWindow.MyUserID;
-            SendData.Item["MsgID"] = SendingID.ToString();
+            SendData.Item["MsgID"] = SendingID;
             SendData.Item["MsgTxt"] = "";
             SendData.Item["CR"] = "RETURN";
             // With no current row (nothing loaded) it counts as past the last row.
@@ -1263,7 +1263,7 @@ namespace CalraNex
                 SendData.Item["Action"] = "DIRECT";
                 SendData.Item["AuthorID"] = MainWindow.MyUserID;
                 SendData.Item["SenderID"] = MainWindow.MyUserID;
-                SendData.Item["MsgID"] = SendingID.ToString();
+                SendData.Item["MsgID"] = SendingID;
                 SendData.Item["MsgTxt"] = " ";
                 SendData.Item["CR"] = "RETURN";
                 // With no current row (nothing loaded) only the bare space goes out.
@@ -1311,7 +1311,7 @@ namespace CalraNex
                         SendData.Item["Target"] = "CAPTION";
                         SendData.Item["AuthorID"] = MainWindow.InputDataAuthorID;
                         SendData.Item["SenderID"] = MainWindow.MyUserID;
-                        SendData.Item["MsgID"] = SendingID.ToString();
+                        SendData.Item["MsgID"] = SendingID;
                         SendData.Item["MsgTxt"] = (string)ProjectData.CurrentRow.Cells[(int)MainWndTag.md_Text].Value;
                         SendData.Item["CR"] = "RETURN";
                         SendData.Item["oxk"] = (string)ProjectData.CurrentRow.Cells[(int)MainWndTag.md_Data].Value;

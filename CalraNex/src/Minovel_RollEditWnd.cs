@@ -214,8 +214,7 @@ namespace CalraNex
         {
             if (MainWindow != null)
             {
-                var tmpText = tText;
-                if (tmpText == null || tmpText == "") return;
+                if (tText == null || tText == "") return;
 
                 var MsgID = System.Guid.NewGuid().ToString();
 
@@ -223,17 +222,17 @@ namespace CalraNex
                 requestJSON.Item["Method"] = "INPUT";
                 requestJSON.Item["Mode"] = "DATA";
                 requestJSON.Item["Action"] = "DIRECT";
-                requestJSON.Item["AuthorID"] = MainWindow.MyUserID; ;
+                requestJSON.Item["AuthorID"] = MainWindow.MyUserID;
                 requestJSON.Item["SenderID"] = MainWindow.MyUserID;
                 requestJSON.Item["MsgID"] = MsgID;
-                switch (tmpText)
+                switch (tText)
                 {
                     case "":
                         requestJSON.Item["MsgTxt"] = "\r\n";
                         requestJSON.Item["CR"] = "";
                         break;
                     default:
-                        requestJSON.Item["MsgTxt"] = tmpText;
+                        requestJSON.Item["MsgTxt"] = tText;
                         requestJSON.Item["CR"] = "RETURN";
                         break;
                 }
@@ -414,7 +413,6 @@ namespace CalraNex
                     RollText4.SelectAll();
                     break;
             }
-            ;
 
         }
 
@@ -426,10 +424,10 @@ namespace CalraNex
                 // covers that case.
                 if (!this.IsDisposed && !RollText1.IsDisposed && !RollText2.IsDisposed && !RollText3.IsDisposed)
                 {
-                    RollText1.ViewWidth = (int)(RollText1.ClientSize.Width * 1f);
-                    RollText2.ViewWidth = (int)(RollText2.ClientSize.Width * 1f);
-                    RollText3.ViewWidth = (int)(RollText3.ClientSize.Width * 1f);
-                    RollText4.ViewWidth = (int)(RollText4.ClientSize.Width * 1f);
+                    RollText1.ViewWidth = RollText1.ClientSize.Width;
+                    RollText2.ViewWidth = RollText2.ClientSize.Width;
+                    RollText3.ViewWidth = RollText3.ClientSize.Width;
+                    RollText4.ViewWidth = RollText4.ClientSize.Width;
 
                     RollText1.Invalidate();
                     RollText2.Invalidate();
@@ -577,7 +575,7 @@ namespace CalraNex
                     requestJSON.Item["Method"] = "INPUT";
                     requestJSON.Item["Mode"] = "DATA";
                     requestJSON.Item["Action"] = "DIRECT";
-                    requestJSON.Item["AuthorID"] = MainWindow.MyUserID; ;
+                    requestJSON.Item["AuthorID"] = MainWindow.MyUserID;
                     requestJSON.Item["SenderID"] = MainWindow.MyUserID;
                     requestJSON.Item["MsgID"] = MsgID;
                     // The empty case sends a bare CRLF with an empty CR field. Any other text is
@@ -1016,9 +1014,8 @@ namespace CalraNex
             {
                 if (tTxtBox != null)
                 {
-                    // Passing 0 is the same as FindOption.None. Option is not used inside
-                    // TextSearch.
-                    if (TextSearch(SearchText, isFwd, 0))
+                    // Option is not used inside TextSearch.
+                    if (TextSearch(SearchText, isFwd, FindOption.None))
                     {
                         tTxtBox.Document.Replace(ReplacedText);
                         return true;

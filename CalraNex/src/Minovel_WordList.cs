@@ -23,12 +23,12 @@ namespace CalraNex
             {
                 int r = 0;
                 r = WordList_Fkey.Rows.Add(1);
-                WordList_Fkey.Rows[r].Cells["Keyname1"].Value = string.Format($"F{ i + 1}"); ;
+                WordList_Fkey.Rows[r].Cells["Keyname1"].Value = $"F{i + 1}";
 
                 r = WordList_Shift.Rows.Add(1);
-                WordList_Shift.Rows[r].Cells["Keyname2"].Value = string.Format($"F{i + 1}"); ;
+                WordList_Shift.Rows[r].Cells["Keyname2"].Value = $"F{i + 1}";
                 r = WordList_Ctrl.Rows.Add(1);
-                WordList_Ctrl.Rows[r].Cells["Keyname3"].Value = string.Format($"F{i + 1}"); ;
+                WordList_Ctrl.Rows[r].Cells["Keyname3"].Value = $"F{i + 1}";
 
             }
             // DefaultInit indexes rows 0 and 9, so it must run after the rows above exist.
