@@ -111,7 +111,7 @@ namespace UDTalk
                     if (StoreDate.ContainsKey(utteranceIdentifier) == false)
                     {
                         dictionary["timestamp"] = RoomTalkOperator.ConvertToUnixTimestamp(DateTime.Now);
-                        lock(StoreDate) StoreDate[utteranceIdentifier] = (double)dictionary["timestamp"];
+                        lock(StoreDate) StoreDate[utteranceIdentifier] = dictionary["timestamp"];
                     }
                     else
                     {
@@ -271,7 +271,7 @@ namespace UDTalk
                     if(StoreDate.ContainsKey((string)command["utteranceIdentifier"]) == false)
                     {
                         command["timestamp"] = RoomTalkOperator.ConvertToUnixTimestamp(DateTime.Now);
-                        lock (StoreDate) StoreDate[(string)command["utteranceIdentifier"]] = (double)command["timestamp"];
+                        lock (StoreDate) StoreDate[(string)command["utteranceIdentifier"]] = command["timestamp"];
                     }else
                     {
                         //前のタイムスタンプを使うべし

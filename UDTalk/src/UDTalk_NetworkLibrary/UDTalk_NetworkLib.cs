@@ -21,22 +21,12 @@ namespace UDTalk_NetworkLibrary
 
         public static Color Color_Draw2Media(System.Drawing.Color color)
         {
-            byte A = color.A;
-            byte R = color.R;
-            byte G = color.G;
-            byte B = color.B;
-
-            return Color.FromArgb(A, R, G, B);
+            return Color.FromArgb(color.A, color.R, color.G, color.B);
         }
 
         public static System.Drawing.Color Color_Media2Draw(Color color)
         {
-            int A = (int)color.A;
-            int R = (int)color.R;
-            int G = (int)color.G;
-            int B = (int)color.B;
-
-            return System.Drawing.Color.FromArgb(A, R, G, B);
+            return System.Drawing.Color.FromArgb(color.A, color.R, color.G, color.B);
         }
 
 
