@@ -204,19 +204,33 @@ namespace Tests
         [Fact]
         public void FontChangeAndResizeWithAScriptLoadedKeepTheRows()
         {
-            var dialog = (FontDialog)RunningProgram.Field(caption, "fontDialog1");
-            program.Ui(() => dialog.Font = new Font(FontFamily.GenericSansSerif, 14));
-            // The font item opens its dialog, which the user closes with OK.
-            var choosing = System.Threading.Tasks.Task.Run(() => program.Click(caption, "mnu_FontDlg"));
-            IButtonControl ok = null;
-            program.WaitUntil(() => (ok = Application.OpenForms.Cast<Form>().Where(f => f.Modal).Select(f => f.AcceptButton).FirstOrDefault()) != null);
-            program.Ui(() => ok.PerformClick());
-            choosing.Wait();
+            ChooseFontSize("8");
+            ChooseFontSize("10");
 
             program.Ui(() => caption.Size = new Size(caption.Width + 120, caption.Height + 80));
+            using (var picture = new Bitmap(400, 200))
+            {
+                program.Ui(() => caption.ProjectData.DrawToBitmap(picture, new Rectangle(Point.Empty, picture.Size)));
+            }
 
-            Assert.Equal(14, program.Ui(() => caption.ProjectData.Font.Size));
+            Assert.Equal(10, program.Ui(() => caption.ProjectData.Font.Size));
             Assert.Equal(4, program.Ui(() => caption.ProjectData.Rows.Count));
+        }
+
+        /// <summary>
+        /// The font item opens its dialog; the user picks a size in its list and presses OK.
+        /// </summary>
+        private void ChooseFontSize(string size)
+        {
+            var choosing = System.Threading.Tasks.Task.Run(() => program.Click(caption, "mnu_FontDlg"));
+            Form dialog = null;
+            program.WaitUntil(() => (dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal)) != null);
+            program.Ui(() =>
+            {
+                dialog.Controls.OfType<ListBox>().Single(list => list.Items.Contains(size)).SelectedItem = size;
+                dialog.AcceptButton.PerformClick();
+            });
+            choosing.Wait();
         }
 
         [Fact]

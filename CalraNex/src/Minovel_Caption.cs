@@ -881,7 +881,9 @@ namespace CalraNex
             {
                 if (sender != null)
                 {
-                    i_Font = fontDialog1.Font;
+                    // A copy of its own: the grid paints with i_Font, and the dialog may dispose
+                    // the font it handed out once it is shown again.
+                    i_Font = (Font)fontDialog1.Font.Clone();
 
                     // Re-rendering restarts at row 0. The timer is turned off first so that a
                     // pending tick does not render with the old position.
