@@ -286,6 +286,13 @@ namespace Sgry.Azuki.WinForms
 
         protected override void WndProc(ref Message m)
         {
+            // WM_CONTEXTMENU: Mono's TextBox answers it with its own menu and never shows the
+            // ContextMenuStrip it is given, so the strip the owner assigns is shown here.
+            if (m.Msg == 0x7B && ContextMenuStrip != null)
+            {
+                ContextMenuStrip.Show(this, PointToClient(MousePosition));
+                return;
+            }
             base.WndProc(ref m);
             // Keys, IME input and the mouse move the caret inside the base handling, so the
             // selection is read back after it.
