@@ -71,9 +71,25 @@ namespace Tests
                 program.Main.CommandRequest(command, 1);
             }
 
-            Assert.All(program.Ui(() => new Control[] { program.Main.RollEditWnd.RollText1, program.Main.RollEditWnd.RollText4,
-                program.Main.WordListWnd.WordList_Fkey, program.Main.WordListWnd.WordList_Ctrl }),
-                control => Assert.Equal(18, program.Ui(() => control.Font.Size)));
+            Assert.All(program.Ui(() => new[] { program.Main.RollEditWnd.RollText1.Font, program.Main.RollEditWnd.RollText4.Font,
+                program.Main.WordListWnd.WordList_Fkey.Rows[0].Cells[1].InheritedStyle.Font, program.Main.WordListWnd.WordList_Ctrl.Rows[11].Cells[1].InheritedStyle.Font }),
+                font => Assert.Equal(18, font.Size));
+        }
+
+        [Fact]
+        public void StoredEditorAndWordListColoursShowAtTheNextStart()
+        {
+            program.Dispose();
+            RunningProgram.Settings["BackColor_RollWnd"] = Color.LightYellow;
+            RunningProgram.Settings["ForeColor_RollWnd"] = Color.Blue;
+            RunningProgram.Settings["BackColor_WordListWnd"] = Color.LightYellow;
+            RunningProgram.Settings["ForeColor_WordListWnd"] = Color.Blue;
+
+            program = new RunningProgram();
+
+            Assert.Equal(new[] { Color.LightYellow, Color.Blue, Color.LightYellow, Color.Blue }, program.Ui(() => new[] {
+                program.Main.RollEditWnd.RollText1.BackColor, program.Main.RollEditWnd.RollText1.ForeColor,
+                program.Main.WordListWnd.WordList_Shift.Rows[4].Cells[1].InheritedStyle.BackColor, program.Main.WordListWnd.WordList_Shift.Rows[4].Cells[1].InheritedStyle.ForeColor }));
         }
 
         [Fact]

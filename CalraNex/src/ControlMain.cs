@@ -87,7 +87,16 @@ namespace CalraNex
                             : new Control[] { WordListWnd.WordList_Fkey, WordListWnd.WordList_Shift, WordListWnd.WordList_Ctrl };
                         foreach (Control target in targets)
                         {
-                            target.Font = font;
+                            // The word list's cells paint with the grid's DefaultCellStyle font, which the designer sets.
+                            if (target is DataGridView grid)
+                            {
+                                grid.DefaultCellStyle.Font = font;
+                                grid.Invalidate();
+                            }
+                            else
+                            {
+                                target.Font = font;
+                            }
                         }
                     }
                     break;

@@ -804,6 +804,10 @@ namespace CalraNex
             if (sender == null || colorDialog1.ShowDialog() == DialogResult.OK)
             {
                 i_BackColor = colorDialog1.Color;
+                RollText1.BackColor = i_BackColor;
+                RollText2.BackColor = i_BackColor;
+                RollText3.BackColor = i_BackColor;
+                RollText4.BackColor = i_BackColor;
                 this.Invalidate();
             }
         }
@@ -814,6 +818,10 @@ namespace CalraNex
             if (sender == null || colorDialog1.ShowDialog() == DialogResult.OK)
             {
                 i_ForeColor = colorDialog1.Color;
+                RollText1.ForeColor = i_ForeColor;
+                RollText2.ForeColor = i_ForeColor;
+                RollText3.ForeColor = i_ForeColor;
+                RollText4.ForeColor = i_ForeColor;
                 this.Invalidate();
             }
         }

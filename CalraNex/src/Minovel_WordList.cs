@@ -327,6 +327,12 @@ namespace CalraNex
             if (f)
             {
                 i_BackColor = colorDialog1.Color;
+                foreach (DataGridView grid in new[] { WordList_Fkey, WordList_Shift, WordList_Ctrl })
+                {
+                    grid.RowsDefaultCellStyle.BackColor = i_BackColor;
+                    grid.RowTemplate.DefaultCellStyle.BackColor = i_BackColor;
+                    grid.Invalidate();
+                }
                 this.Invalidate();
             }
         }
@@ -353,6 +359,12 @@ namespace CalraNex
             if (f)
             {                    
                 i_ForeColor = colorDialog1.Color;
+                foreach (DataGridView grid in new[] { WordList_Fkey, WordList_Shift, WordList_Ctrl })
+                {
+                    grid.RowsDefaultCellStyle.ForeColor = i_ForeColor;
+                    grid.RowTemplate.DefaultCellStyle.ForeColor = i_ForeColor;
+                    grid.Invalidate();
+                }
                 this.Invalidate();
             }
         }
